@@ -441,7 +441,6 @@ namespace SQLiteDataAccess {
             return type;
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_czytelnicyRow : global::System.Data.DataRow {
             /// <summary>
             /// The owning table is cached when the row is built and used to reach the column

@@ -66,7 +66,7 @@ namespace PririMex.Biblioteka.SkontrumDataSetTableAdapters
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+        private protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -91,79 +91,79 @@ namespace PririMex.Biblioteka.SkontrumDataSetTableAdapters
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "T_pozycje_skontrum";
             tableMapping.DataSetTable = "T_pozycje_skontrum";
-            tableMapping.ColumnMappings.Add("Expr1", "Expr1");
+            tableMapping.ColumnMappings.Add("pozycja_skontrum_id", "pozycja_skontrum_id");
             tableMapping.ColumnMappings.Add("skontrum_id", "skontrum_id");
             tableMapping.ColumnMappings.Add("ksiazka_id", "ksiazka_id");
-            tableMapping.ColumnMappings.Add("nr", "nr");
-            tableMapping.ColumnMappings.Add("nr_twr", "nr_twr");
-            tableMapping.ColumnMappings.Add("inw_nazwa", "inw_nazwa");
-            tableMapping.ColumnMappings.Add("ilosc_ewid", "ilosc_ewid");
-            tableMapping.ColumnMappings.Add("wartosc_brutto_ewid", "wartosc_brutto_ewid");
+            tableMapping.ColumnMappings.Add("status", "status");
+            tableMapping.ColumnMappings.Add("uwagi", "uwagi");
+            tableMapping.ColumnMappings.Add("typ_braku", "typ_braku");
+            tableMapping.ColumnMappings.Add("lokalizacja", "lokalizacja");
+            tableMapping.ColumnMappings.Add("wartosc", "wartosc");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM `T_pozycje_skontrum` WHERE ((`Expr1` = ?) AND ((? = 1 AND `skontrum_i" +
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM `T_pozycje_skontrum` WHERE ((`pozycja_skontrum_id` = ?) AND ((? = 1 AND `skontrum_i" +
                 "d` IS NULL) OR (`skontrum_id` = ?)) AND ((? = 1 AND `ksiazka_id` IS NULL) OR (`k" +
-                "siazka_id` = ?)) AND ((? = 1 AND `nr` IS NULL) OR (`nr` = ?)) AND ((? = 1 AND `n" +
-                "r_twr` IS NULL) OR (`nr_twr` = ?)) AND ((? = 1 AND `inw_nazwa` IS NULL) OR (`inw" +
-                "_nazwa` = ?)) AND ((? = 1 AND `il" +
-                "osc_ewid` IS NULL) OR (`ilosc_ewid` = ?)) AND ((? = 1 AND `wartosc_brutto_ewid` " +
-                "IS NULL) OR (`wartosc_brutto_ewid` = ?)))";
+                "siazka_id` = ?)) AND ((? = 1 AND `status` IS NULL) OR (`status` = ?)) AND ((? = 1 AND `u" +
+                "wagi` IS NULL) OR (`uwagi` = ?)) AND ((? = 1 AND `typ_braku` IS NULL) OR (`typ" +
+                "_braku` = ?)) AND ((? = 1 AND `lo" +
+                "kalizacja` IS NULL) OR (`lokalizacja` = ?)) AND ((? = 1 AND `wartosc` " +
+                "IS NULL) OR (`wartosc` = ?)))";
             this._adapter.DeleteCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Expr1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "Expr1", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_pozycja_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "pozycja_skontrum_id", System.Data.DataRowVersion.Original, false, null));
             this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Original, true, null));
             this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Original, false, null));
             this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Original, true, null));
             this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_nr_twr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_nr_twr", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_uwagi", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_uwagi", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_wartosc", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_wartosc", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Original, false, null));
             this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `T_pozycje_skontrum` (`skontrum_id`, `ksiazka_id`, `nr`, `nr_twr`, `i" +
-                "nw_nazwa`, `ilosc_ewid`, `wartosc_brutto_ewid`) VALUES (?, ?, ?, ?, ?, ?, " +
+            this._adapter.InsertCommand.CommandText = "INSERT INTO `T_pozycje_skontrum` (`skontrum_id`, `ksiazka_id`, `status`, `uwagi`, `t" +
+                "yp_braku`, `lokalizacja`, `wartosc`) VALUES (?, ?, ?, ?, ?, ?, " +
                 "?)";
             this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("nr_twr", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("uwagi", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("wartosc", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = @"UPDATE `T_pozycje_skontrum` SET `skontrum_id` = ?, `ksiazka_id` = ?, `nr` = ?, `nr_twr` = ?, `inw_nazwa` = ?, `ilosc_ewid` = ?, `wartosc_brutto_ewid` = ? WHERE ((`Expr1` = ?) AND ((? = 1 AND `skontrum_id` IS NULL) OR (`skontrum_id` = ?)) AND ((? = 1 AND `ksiazka_id` IS NULL) OR (`ksiazka_id` = ?)) AND ((? = 1 AND `nr` IS NULL) OR (`nr` = ?)) AND ((? = 1 AND `nr_twr` IS NULL) OR (`nr_twr` = ?)) AND ((? = 1 AND `inw_nazwa` IS NULL) OR (`inw_nazwa` = ?)) AND ((? = 1 AND `ilosc_ewid` IS NULL) OR (`ilosc_ewid` = ?)) AND ((? = 1 AND `wartosc_brutto_ewid` IS NULL) OR (`wartosc_brutto_ewid` = ?)))";
+            this._adapter.UpdateCommand.CommandText = @"UPDATE `T_pozycje_skontrum` SET `skontrum_id` = ?, `ksiazka_id` = ?, `status` = ?, `uwagi` = ?, `typ_braku` = ?, `lokalizacja` = ?, `wartosc` = ? WHERE ((`pozycja_skontrum_id` = ?) AND ((? = 1 AND `skontrum_id` IS NULL) OR (`skontrum_id` = ?)) AND ((? = 1 AND `ksiazka_id` IS NULL) OR (`ksiazka_id` = ?)) AND ((? = 1 AND `status` IS NULL) OR (`status` = ?)) AND ((? = 1 AND `uwagi` IS NULL) OR (`uwagi` = ?)) AND ((? = 1 AND `typ_braku` IS NULL) OR (`typ_braku` = ?)) AND ((? = 1 AND `lokalizacja` IS NULL) OR (`lokalizacja` = ?)) AND ((? = 1 AND `wartosc` IS NULL) OR (`wartosc` = ?)))";
             this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("nr_twr", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Expr1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "Expr1", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("uwagi", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("wartosc", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_pozycja_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "pozycja_skontrum_id", System.Data.DataRowVersion.Original, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Original, true, null));
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_skontrum_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", System.Data.DataRowVersion.Original, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Original, true, null));
             this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ksiazka_id", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_nr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_nr_twr", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_nr_twr", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "nr_twr", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_inw_nazwa", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "inw_nazwa", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ilosc_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "ilosc_ewid", System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_wartosc_brutto_ewid", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc_brutto_ewid", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_status", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "status", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_uwagi", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_uwagi", System.Data.OleDb.OleDbType.VarWChar, 0, System.Data.ParameterDirection.Input, 0, 0, "uwagi", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_typ_braku", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "typ_braku", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_lokalizacja", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "lokalizacja", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_wartosc", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_wartosc", System.Data.OleDb.OleDbType.Currency, 0, System.Data.ParameterDirection.Input, 0, 0, "wartosc", System.Data.DataRowVersion.Original, false, null));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -177,23 +177,23 @@ namespace PririMex.Biblioteka.SkontrumDataSetTableAdapters
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[3];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T_pozycje_skontrum.skontrum_id AS Expr1, * FROM T_pozycje_skontrum";
+            this._commandCollection[0].CommandText = "SELECT * FROM T_pozycje_skontrum";
             this._commandCollection[0].CommandType = System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT skontrum_id, ksiazka_id, nr, nr_twr, inw_nazwa, ilosc_ewid, wartosc_b" +
-                "rutto_ewid, skontrum_id FROM T_pozycje_skontrum WHERE (skontrum_id = ?) ORDER BY" +
+            this._commandCollection[1].CommandText = "SELECT pozycja_skontrum_id, skontrum_id, ksiazka_id, status, uwagi, typ_braku, lokalizacja, w" +
+                "artosc FROM T_pozycje_skontrum WHERE (skontrum_id = ?) ORDER BY" +
                 " ksiazka_id";
             this._commandCollection[1].CommandType = System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("skontrum_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT skontrum_id, ksiazka_id, nr, nr_twr, inw_nazwa, ilosc_ewid, wartosc_b" +
-                "rutto_ewid FROM T_pozycje_skontrum WHERE (skontrum_id = ?) AND (ksiazka_id = ?)" +
+            this._commandCollection[2].CommandText = "SELECT pozycja_skontrum_id, skontrum_id, ksiazka_id, status, uwagi, typ_braku, lokalizacja, w" +
+                "artosc FROM T_pozycje_skontrum WHERE (skontrum_id = ?) AND (ksiazka_id = ?)" +
                 "";
             this._commandCollection[2].CommandType = System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("skontrum_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "skontrum_id", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("nr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nr", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ksiazka_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ksiazka_id", global::System.Data.DataRowVersion.Current, false, null));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,6 +7,7 @@ using PririMex.Biblioteka;
 using PririMex.Biblioteka.BDataSetTableAdapters;
 using PririMex.Biblioteka.SkontrumDataSetTableAdapters;
 using SQLiteDataAccess;
+using SQLiteDataSetTableAdapters = SQLiteDataAccess.SQLiteDataSetTableAdapters;
 using KonwerterNx2.Properties;
 using System.Text;
 using System.Transactions;

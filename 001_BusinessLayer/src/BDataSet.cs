@@ -432,7 +432,7 @@ namespace PririMex.Biblioteka
                 Col("autor", typeof(string)); Col("tytul", typeof(string)); Col("tom", typeof(string));
                 Col("data_wypozyczenia", typeof(DateTime)); Col("przewidywana_data_zwrotu", typeof(DateTime));
                 Col("data_zwrotu", typeof(DateTime)); Col("ksiazka_id", typeof(int));
-                Col("nr_inwentarzowy", typeof(int));
+                Col("nr_inwentarzowy", typeof(int)); Col("czytelnik_id", typeof(int)); Col("adres_email", typeof(string));
             }
 
             public V_wypozyczeniaRow FindBywypozyczenie_id(int wypozyczenie_id) { return Find(wypozyczenie_id); }
@@ -460,6 +460,9 @@ namespace PririMex.Biblioteka
             public bool IstomNull() { return IsNull("tom"); } public void SettomNull() { this["tom"] = DBNull.Value; }
             public bool Isdata_zwrotuNull() { return IsNull("data_zwrotu"); } public void Setdata_zwrotuNull() { this["data_zwrotu"] = DBNull.Value; }
             public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); } public void Setnr_inwentarzowyNull() { this["nr_inwentarzowy"] = DBNull.Value; }
+            public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
+            public string adres_email { get { return Str("adres_email"); } set { Put("adres_email", value); } }
+            public bool Isadres_emailNull() { return IsNull("adres_email"); } public void Setadres_emailNull() { this["adres_email"] = DBNull.Value; }
         }
 
         public class V_ksiazkiDataTable : TypedTable<V_ksiazkiRow>

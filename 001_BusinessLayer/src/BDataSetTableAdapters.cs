@@ -339,7 +339,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     public class V_wypozyczeniaTableAdapter : JetQueryAdapter<BDataSet.V_wypozyczeniaDataTable>
     {
         private const string Sql = "SELECT w.wypozyczenie_id, c.nazwisko, c.imie, c.nr_czytelnika, k.sygnatura, k.autor, k.tytul, k.tom, " +
-            "w.data_wypozyczenia, w.przewidywana_data_zwrotu, w.data_zwrotu, w.ksiazka_id, k.nr_inwentarzowy " +
+            "w.data_wypozyczenia, w.przewidywana_data_zwrotu, w.data_zwrotu, w.ksiazka_id, k.nr_inwentarzowy, w.czytelnik_id, c.adres_email " +
             "FROM (T_wypozyczenia AS w INNER JOIN T_czytelnicy AS c ON w.czytelnik_id = c.czytelnik_id) " +
             "INNER JOIN T_ksiazki AS k ON w.ksiazka_id = k.ksiazka_id";
 

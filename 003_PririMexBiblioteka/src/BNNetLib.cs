@@ -181,7 +181,7 @@ namespace PririMex.Biblioteka
                 cookies.Add(c);
             }
 
-            StreamReader sr = new StreamReader(resp.GetResponseStream()); 
+            using (StreamReader sr = new StreamReader(resp.GetResponseStream()))
 
             return sr.ReadToEnd().Trim();
         }
@@ -202,7 +202,7 @@ namespace PririMex.Biblioteka
                 cookies.Add(c);
             }
 
-            StreamReader sr = new StreamReader(rsp.GetResponseStream(), Encoding.GetEncoding(rsp.CharacterSet.Replace("\"", "")));
+            using (StreamReader sr = new StreamReader(rsp.GetResponseStream(), Encoding.GetEncoding(rsp.CharacterSet.Replace("\"", ""))))
 
             return sr.ReadToEnd().Trim();
         }

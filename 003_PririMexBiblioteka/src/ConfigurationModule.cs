@@ -26,6 +26,7 @@ namespace PririMex.Biblioteka {
 			mf.ExeConfigFilename = "b2k4.config";
 #endif
             c = ConfigurationManager.OpenMappedExeConfiguration(mf, ConfigurationUserLevel.None);
+            if(GetValue(Keys.Guid) == null) SetValue(Keys.Guid, System.Guid.NewGuid().ToString());
             if(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
                 SetValue(Keys.EmailPass, Crypt.Decrypt(c.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
             }

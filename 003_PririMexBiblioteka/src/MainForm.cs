@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using HTMLParser;
 using ZedGraph;
 using System.Drawing;
 using System.IO;
@@ -535,6 +534,7 @@ namespace PririMex.Biblioteka
             else
             {
                 ConfigurationModule.SetValue(ConfigurationModule.Keys.TipOfTheDay, true.ToString());
+                show = true;
             }
             
             if (ConfigurationModule.GetValue(ConfigurationModule.Keys.AutomatyczneOtwieraniebazy) == null)

@@ -1,4 +1,3 @@
-using BibliotekaDataAccess;
 using System;
 using System.Data;
 using System.Data.OleDb;

@@ -3,10 +3,8 @@ namespace PririMex.Biblioteka.Classes {
     using System.Linq;
     using System.Text;
     using System.Data;
-    using PririMex.Biblioteka.BusinessLayer.LogicEntities;
     using System.IO;
     using System.Windows.Forms;
-    using PririMex.Biblioteka.BusinessLayer.DataEntities;
     using System.Diagnostics;
 
     /// <summary>

@@ -99,7 +99,7 @@ namespace PririMex.Biblioteka.Classes {
             string adres_serwera;
             string version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-            adres_serwera = PririMex.Biblioteka.UpdateModule.GetWorkingUrlAddress(new string[] { address, address2, address3 }, appName);
+            adres_serwera = GetWorkingUrlAddress(new string[] { address, address2, address3 }, appName);
             if(adres_serwera == null) {
                 if(!quietMode) {
                     string komunikat = @"Żaden z serwerów aktualizacji nie odpowiada.

@@ -195,7 +195,7 @@ namespace PririMex.Biblioteka.Drukowanie
             bc.Tytul = kRow.tytul;
             bc.Autor = kRow.autor;
             // One trailing period is dropped from the author.
-            if (bc.Autor.EndsWith("."))
+            if (bc.Autor != null && bc.Autor.EndsWith("."))
             {
                 bc.Autor = bc.Autor.Remove(bc.Autor.Length - 1);
             }

@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using GlobalDB;
+using PririMex.Biblioteka;
+using Xunit;
+
+namespace Biblioteka.Tests
+{
+    /// <summary>
+    /// Job 5 (KsiazkaForm, ISBN look-up, BNNetLib, GlobalISBNDB) and job 26 (GlobalDBSearch.FindKsiazka).
+    /// BNNetLib, KsiazkaDesc, GlobalISBNDB and ConfigurationModule are internal: reached by reflection.
+    /// </summary>
+    public class KsiazkaTests
+    {
+        static readonly Assembly Program003 = typeof(KsiazkaForm).Assembly;
+
+        const string Marc =
+            "020    $a83-01-00013-4\r\n" +
+            "100 1  $aNowak, Anna.\r\n" +
+            "245 10 $aOgród w mieście /$cAnna Nowak.\r\n" +
+            "260    $aWarszawa :$bWydawnictwo Przykładowe,$c2004.\r\n" +
+            "300    $a212 s. :$bil. ;$c24 cm.\r\n";
+
+        [Fact]
+        public void FindKsiazka_FindsExactIsbnThenAnIsbnEndingWithTheText()
+        {
+            UtworzGlobalDB();
+
+            KsiazkaDescForGlobal exact = GlobalDBSearch.FindKsiazka("9788372003454");
+            Assert.Equal("Opowieści znad rzeki / Ewa Lewandowska.", exact.Tytul);
+            Assert.Equal(2010, exact.RokWydania);
+
+            KsiazkaDescForGlobal ending = GlobalDBSearch.FindKsiazka("6783");
+            Assert.Equal("Mazur, Tomasz", ending.Autor);
+            Assert.Equal("6783", ending.ISBN);
+            Assert.Null(ending.RokWydania); // '[ok. 1998]' is not a number
+
+            Assert.Null(GlobalDBSearch.FindKsiazka("1111111111"));
+        }
+
+        [Fact]
+        public void Catalogues_KaroAndNukatRecordsAreRead_AndRepeatedLookUpsDoNotHang()
+        {
+            using (new SerwerKatalogow())
+            {
+                // Mono allows two connections per server: responses left open made the third look-up hang.
+                for (int i = 0; i < 3; i++)
+                {
+                    object karo = Wywolaj("BNNetLib", "GetDescriptionKaro", "978-83-01-00013-4");
+                    Assert.Equal("Nowak, Anna", Pole(karo, "Autor"));
+                    Assert.Equal("Ogród w mieście / Anna Nowak.", Pole(karo, "Tytul"));
+                    Assert.Equal("212 s. : il. ; 24 cm.", Pole(karo, "Opis"));
+                    Assert.Equal(2004, Pole(karo, "RokWydania"));
+                }
+                Assert.Null(Wywolaj("BNNetLib", "GetDescriptionKaro", "9788365006790"));
+
+                object nukat = Wywolaj("BNNetLib", "GetDescription", "9788365006790", IsnType("ISBN"));
+                Assert.Equal("Zielińska, Maria", Pole(nukat, "Autor"));
+                Assert.Equal("Zbiór zadań z geometrii / Maria Zielińska.", Pole(nukat, "Tytul"));
+                Assert.Equal("Poznań : Wydawnictwo Szkolne, 2011.", Pole(nukat, "Wydawca"));
+                Assert.Equal(2011, Pole(nukat, "RokWydania"));
+                Assert.Null(Wywolaj("BNNetLib", "GetDescription", "9788372003461", IsnType("ISBN")));
+            }
+        }
+
+        [Fact]
+        public void ParseMARCText_ReadsTheTags_AndCutsLongFieldsToTheColumnLimits()
+        {
+            object desc = Wywolaj("BNNetLib", "ParseMARCText", Marc);
+            Assert.Equal("Nowak, Anna.", Pole(desc, "Autor"));
+            Assert.Equal("Ogród w mieście /Anna Nowak.", Pole(desc, "Tytul"));
+            Assert.Equal("Warszawa :Wydawnictwo Przykładowe,2004.", Pole(desc, "Wydawca"));
+            Assert.Equal("212 s. :il. ;24 cm.", Pole(desc, "Opis"));
+            Assert.Equal(2004, Pole(desc, "RokWydania"));
+            Assert.Equal("83-01-00013-4", Pole(desc, "ISBN"));
+
+            string dlugi = Marc.Replace("Nowak, Anna.", new string('a', 300)).Replace("Ogród w mieście", new string('t', 300))
+                .Replace("Warszawa :", new string('w', 300)).Replace("212 s.", new string('o', 300));
+            desc = Wywolaj("BNNetLib", "ParseMARCText", dlugi);
+            Assert.Equal(200, ((string)Pole(desc, "Autor")).Length);
+            Assert.Equal(250, ((string)Pole(desc, "Tytul")).Length);
+            Assert.Equal(200, ((string)Pole(desc, "Wydawca")).Length);
+            Assert.Equal(250, ((string)Pole(desc, "Opis")).Length);
+
+            Assert.Null(Wywolaj("BNNetLib", "ParseMARCText", "100 1  $aNowak, Anna.\r\n"));
+        }
+
+        [Fact]
+        public void GlobalISBNDB_KeepsFoundRecords_AndWritesARepeatedMissOnce()
+        {
+            using (PlikiDanych pliki = new PlikiDanych())
+            {
+                Type descType = Program003.GetType("PririMex.Biblioteka.KsiazkaDesc");
+                Wywolaj("Classes.GlobalISBNDB", "AddRecordToLocalDB",
+                    Activator.CreateInstance(descType, "Nowak, Anna", "Ogród <1> & sad", "Warszawa", "212 s.", (int?)2004, "9788301000134"));
+                Wywolaj("Classes.GlobalISBNDB", "AddRecordToLocalDB", Wywolaj("BNNetLib", "ParseMARCText", Marc));
+
+                XmlDocument xml = new XmlDocument();
+                xml.Load(pliki.Ksiazki);
+                XmlNodeList books = xml.SelectNodes("/root/Book");
+                Assert.Equal(2, books.Count);
+                Assert.Equal("9788301000134", books[0]["isbn"].InnerText);
+                Assert.Equal("Ogród <1> & sad", books[0]["tytul"].InnerText);
+                Assert.Equal("2004", books[1]["rok_wydania"].InnerText);
+
+                foreach (string isbn in new[] { "9780000000011", "9780000000028", "9780000000011" })
+                    Wywolaj("Classes.GlobalISBNDB", "AddRecordSearchFailure", isbn);
+                Assert.Equal(new[] { "9780000000011", "9780000000028" }, File.ReadAllLines(pliki.Niepowodzenia));
+            }
+        }
+
+        [Fact]
+        public void NewVolume_GetsTheNextInventoryNumber_AndIsSaved()
+        {
+            string db = TestDb.Fresh();
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id) VALUES ('I-1', 'Pierwsza', 5, 1)");
+
+            using (KsiazkaForm form = new KsiazkaForm(true))
+            {
+                form.Show();
+                Assert.Equal("6", Tekst(form, "TB_NrInwentarzowy"));
+                Ustaw(form, "TB_Sygnatura", "II-12");
+                Ustaw(form, "TB_Tytul", "Ogród w mieście");
+                Ustaw(form, "TB_Autor", "Nowak, Anna");
+                Ustaw(form, "TB_RokWydania", "2004");
+                Assert.Null(Kliknij(form, "B_Zapisz"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            Assert.Equal("II-12|Ogród w mieście|Nowak, Anna|2004|6|1|1|1",
+                Sql(db, "SELECT sygnatura || '|' || tytul || '|' || autor || '|' || rok_wydania || '|' || nr_inwentarzowy || '|' || stan_id || '|' || tematyka_id || '|' || (data_wprowadzenia IS NOT NULL) FROM T_ksiazki WHERE sygnatura = 'II-12'"));
+        }
+
+        [Theory]
+        [InlineData("", "Ogród", "", "Sygnatura i tytuł")]
+        [InlineData("II-12", "  ", "", "Sygnatura i tytuł")]
+        [InlineData("II-12", "Ogród", "5", "Numer inwentarzowy 5 ma już inny wolumin")]
+        [InlineData("II-12", "Ogród", "5a", "Numer inwentarzowy musi być liczbą")]
+        public void Save_RefusesMissingSignatureOrTitle_AndABadInventoryNumber(string sygnatura, string tytul, string nrInw, string komunikat)
+        {
+            string db = TestDb.Fresh();
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id) VALUES ('I-1', 'Pierwsza', 5, 1)");
+
+            using (KsiazkaForm form = new KsiazkaForm(true))
+            {
+                form.Show();
+                Ustaw(form, "TB_Sygnatura", sygnatura);
+                Ustaw(form, "TB_Tytul", tytul);
+                Ustaw(form, "TB_NrInwentarzowy", nrInw);
+                Assert.Contains(komunikat, Kliknij(form, "B_Zapisz"));
+                Assert.Equal(DialogResult.None, form.DialogResult);
+            }
+            Assert.Equal("1", Sql(db, "SELECT COUNT(*) FROM T_ksiazki"));
+        }
+
+        [Fact]
+        public void WithdrawnVolume_GetsAReasonAndTheNextWithdrawalNumber()
+        {
+            string db = TestDb.Fresh();
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id, nr_ubytku, powod_ubytkowania_id) VALUES ('I-1', 'Stara', 1, 4, '7', 8)");
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id) VALUES ('I-2', 'Druga', 2, 1)");
+
+            using (KsiazkaForm form = new KsiazkaForm(false))
+            {
+                form.KsiazkaID = int.Parse(Sql(db, "SELECT ksiazka_id FROM T_ksiazki WHERE sygnatura = 'I-2'"));
+                form.Show();
+                Assert.False(Kontrolka<ComboBox>(form, "CB_PowodUbytkowania").Enabled);
+                Kontrolka<ComboBox>(form, "CB_Stan").SelectedValue = 4;
+                Assert.Equal("8", Tekst(form, "TB_NrUbytku"));
+                Assert.True(Kontrolka<ComboBox>(form, "CB_PowodUbytkowania").Enabled);
+                Assert.Null(Kliknij(form, "B_Zapisz"));
+            }
+            Assert.Equal("4|8|1", Sql(db, "SELECT stan_id || '|' || nr_ubytku || '|' || powod_ubytkowania_id FROM T_ksiazki WHERE sygnatura = 'I-2'"));
+        }
+
+        [Fact]
+        public void ListEdit_StepsThroughTheListedVolumes_SavingEach()
+        {
+            string db = TestDb.Fresh();
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id) VALUES ('I-1', 'Pierwsza', 1, 1)");
+            Sql(db, "INSERT INTO T_ksiazki (sygnatura, tytul, nr_inwentarzowy, stan_id) VALUES ('I-2', 'Druga', 2, 1)");
+
+            using (KsiazkaForm form = new KsiazkaForm(false))
+            {
+                form.KsiazkiIds = new List<int> { 2, 1 };
+                form.Show();
+                Assert.Equal("Druga", Tekst(form, "TB_Tytul"));
+                Ustaw(form, "TB_Tom", "t. 2");
+                Assert.Null(Kliknij(form, "B_Zapisz"));
+                Assert.Equal("Pierwsza", Tekst(form, "TB_Tytul"));
+                Assert.Equal("2 z 2", Tekst(form, "L_Pozycja"));
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Ustaw(form, "TB_Tom", "t. 1");
+                Assert.Null(Kliknij(form, "B_Zapisz"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal("t. 1,t. 2", Sql(db, "SELECT group_concat(tom) FROM (SELECT tom FROM T_ksiazki ORDER BY ksiazka_id)"));
+
+            // "Edytuj wszystkie woluminy z listy" on an empty grid: the form closes instead of failing.
+            using (KsiazkaForm form = new KsiazkaForm(false))
+            {
+                form.KsiazkiIds = new List<int>();
+                form.Show();
+                Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void IsbnLookUp_FillsTheFieldsFromGlobalDbThenTheCatalogues_WithTheSettingsApplied()
+        {
+            UtworzGlobalDB();
+            TestDb.Fresh();
+            object usunWydawce = UstawienieIsbn("IsbnRemoveWydawca", "True"), usunAutora = UstawienieIsbn("IsbnRemoveAutorFromTytul", "True");
+            try
+            {
+                using (PlikiDanych pliki = new PlikiDanych())
+                using (new SerwerKatalogow())
+                using (KsiazkaForm form = new KsiazkaForm(true))
+                {
+                    form.Show();
+                    Ustaw(form, "TB_ISBN", "978-83-01-00012-7");
+                    Assert.Null(Kliknij(form, "B_SzukajISBN"));
+                    Assert.Equal("Pierwsze kroki w bibliotece szkolnej", Tekst(form, "TB_Tytul"));
+                    Assert.Equal("Wydawnictwo Przykładowe", Tekst(form, "TB_Wydawca"));
+                    Assert.Equal("2003", Tekst(form, "TB_RokWydania"));
+                    Assert.False(File.Exists(pliki.Ksiazki));
+
+                    Ustaw(form, "TB_ISBN", "9788372003461");
+                    Assert.Null(Kliknij(form, "B_SzukajISBN"));
+                    Assert.Equal("Historia małej szkoły", Tekst(form, "TB_Tytul"));
+                    Assert.Equal("Oficyna Testowa", Tekst(form, "TB_Wydawca"));
+                    Assert.Equal("Wiśniewski, Piotr", Tekst(form, "TB_Autor"));
+                    Assert.Contains("<isbn>9788372003461</isbn>", Poczekaj(pliki.Ksiazki, "9788372003461"));
+
+                    Ustaw(form, "TB_ISBN", "9780000000011");
+                    Assert.Contains("Nie znaleziono", Kliknij(form, "B_SzukajISBN"));
+                    Assert.Contains("9780000000011", Poczekaj(pliki.Niepowodzenia, "9780000000011"));
+                }
+            }
+            finally
+            {
+                UstawienieIsbn("IsbnRemoveWydawca", usunWydawce);
+                UstawienieIsbn("IsbnRemoveAutorFromTytul", usunAutora);
+            }
+        }
+
+        // ---- helpers ----
+
+        static string Repo([CallerFilePath] string plik = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(plik), "..", ".."));
+        }
+
+        static object Wywolaj(string typ, string metoda, params object[] args)
+        {
+            MethodInfo m = Program003.GetType("PririMex.Biblioteka." + typ).GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                .Single(x => x.Name == metoda && x.GetParameters().Length == args.Length &&
+                    x.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(ok => ok));
+            try { return m.Invoke(null, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static object Pole(object obj, string nazwa)
+        {
+            return obj.GetType().GetField(nazwa).GetValue(obj);
+        }
+
+        static object IsnType(string nazwa)
+        {
+            return Enum.Parse(Program003.GetType("PririMex.Biblioteka.ISNType"), nazwa);
+        }
+
+        static string DataFolder()
+        {
+            return (string)Wywolaj("Classes.GlobalISBNDB", "GetLocalAppDataPath");
+        }
+
+        /// <summary>Sets an ISBN setting of ConfigurationModule (null removes it); returns the old value.</summary>
+        static object UstawienieIsbn(string klucz, object wartosc)
+        {
+            object element = Wywolaj("ConfigurationModule", "GetValue", klucz);
+            string stara = element == null ? null : (string)element.GetType().GetProperty("Value").GetValue(element);
+            Wywolaj("ConfigurationModule", "SetValue", klucz, (string)wartosc);
+            return stara;
+        }
+
+        /// <summary>globalDB.sqldb in the data folder, encrypted by sqlcipher from stubs/globaldb/globaldb.sql.</summary>
+        static void UtworzGlobalDB()
+        {
+            string plik = DataFolder() + "\\globalDB.sqldb";
+            File.Delete(plik);
+            ProcessStartInfo psi = new ProcessStartInfo("sqlcipher", "\"" + Path.GetFullPath(plik) + "\"")
+            { UseShellExecute = false, RedirectStandardInput = true };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(File.ReadAllText(Path.Combine(Repo(), "stubs", "globaldb", "globaldb.sql")));
+                p.StandardInput.Close();
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+        }
+
+        static string Sql(string db, string sql)
+        {
+            using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + db))
+            {
+                cn.Open();
+                using (SQLiteCommand cmd = new SQLiteCommand(sql, cn))
+                    return Convert.ToString(cmd.ExecuteScalar());
+            }
+        }
+
+        static string Poczekaj(string plik, string tekst)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    if (File.Exists(plik) && File.ReadAllText(plik).Contains(tekst))
+                        return File.ReadAllText(plik);
+                }
+                catch (IOException) { }
+                Thread.Sleep(100);
+            }
+            return File.Exists(plik) ? File.ReadAllText(plik) : "";
+        }
+
+        static T Kontrolka<T>(Form form, string nazwa) where T : Control
+        {
+            return (T)form.Controls.Find(nazwa, true)[0];
+        }
+
+        static string Tekst(Form form, string nazwa) { return Kontrolka<Control>(form, nazwa).Text; }
+
+        static void Ustaw(Form form, string nazwa, string tekst) { Kontrolka<Control>(form, nazwa).Text = tekst; }
+
+        /// <summary>Clicks the button; returns the text of the KomunikatForm it showed (closed here), or null.</summary>
+        static string Kliknij(Form form, string przycisk)
+        {
+            string komunikat = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is KomunikatForm)
+                        {
+                            komunikat = f.Controls.Find("LKomunikat", true)[0].Text;
+                            f.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+                Kontrolka<Button>(form, przycisk).PerformClick();
+            }
+            return komunikat;
+        }
+
+        /// <summary>Keeps booksDB.xml and failureBooksDB.xml of the data folder aside while a test writes its own.</summary>
+        sealed class PlikiDanych : IDisposable
+        {
+            public readonly string Ksiazki = DataFolder() + "\\booksDB.xml", Niepowodzenia = DataFolder() + "\\failureBooksDB.xml";
+            readonly Dictionary<string, byte[]> stare = new Dictionary<string, byte[]>();
+
+            public PlikiDanych()
+            {
+                foreach (string plik in new[] { Ksiazki, Niepowodzenia })
+                {
+                    stare[plik] = File.Exists(plik) ? File.ReadAllBytes(plik) : null;
+                    File.Delete(plik);
+                }
+            }
+
+            public void Dispose()
+            {
+                foreach (KeyValuePair<string, byte[]> p in stare)
+                {
+                    File.Delete(p.Key);
+                    if (p.Value != null)
+                        File.WriteAllBytes(p.Key, p.Value);
+                }
+            }
+        }
+
+        /// <summary>The catalogue stand-in (stubs/servers/servers.py) as this process's web proxy.</summary>
+        sealed class SerwerKatalogow : IDisposable
+        {
+            readonly Process proces;
+            readonly IWebProxy staryProxy = WebRequest.DefaultWebProxy;
+
+            public SerwerKatalogow()
+            {
+                ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(Repo(), "stubs", "servers", "servers.py") + "\" --http 0")
+                { UseShellExecute = false, RedirectStandardOutput = true };
+                proces = Process.Start(psi);
+                string linia = proces.StandardOutput.ReadLine(); // "http proxy on localhost:PORT"
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + linia.Substring(linia.LastIndexOf(':') + 1));
+            }
+
+            public void Dispose()
+            {
+                WebRequest.DefaultWebProxy = staryProxy;
+                proces.Kill();
+                proces.WaitForExit();
+                proces.Dispose();
+            }
+        }
+    }
+}

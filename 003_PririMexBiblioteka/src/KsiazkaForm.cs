@@ -84,11 +84,11 @@ namespace PririMex.Biblioteka
                     return;
                 }
                 row = dataSet.T_ksiazki[0];
-                UstawWartosc(CB_Lokalizacja, row.Islokalizacja_idNull(), row.Islokalizacja_idNull() ? 0 : row.lokalizacja_id);
-                UstawWartosc(CB_Tematyka, row.Istematyka_idNull(), row.Istematyka_idNull() ? 0 : row.tematyka_id);
-                UstawWartosc(CB_TypPublikacji, row.Istyp_publikacji_idNull(), row.Istyp_publikacji_idNull() ? 0 : row.typ_publikacji_id);
-                UstawWartosc(CB_Stan, row.Isstan_idNull(), row.Isstan_idNull() ? 0 : row.stan_id);
-                UstawWartosc(CB_PowodUbytkowania, row.Ispowod_ubytkowania_idNull(), row.Ispowod_ubytkowania_idNull() ? 0 : row.powod_ubytkowania_id);
+                UstawWartosc(CB_Lokalizacja, row["lokalizacja_id"]);
+                UstawWartosc(CB_Tematyka, row["tematyka_id"]);
+                UstawWartosc(CB_TypPublikacji, row["typ_publikacji_id"]);
+                UstawWartosc(CB_Stan, row["stan_id"]);
+                UstawWartosc(CB_PowodUbytkowania, row["powod_ubytkowania_id"]);
             }
             TB_NrInwentarzowy.Text = row.Isnr_inwentarzowyNull() ? "" : row.nr_inwentarzowy.ToString();
             TB_Sygnatura.Text = row.sygnatura;
@@ -112,9 +112,9 @@ namespace PririMex.Biblioteka
             UstawUbytek();
         }
 
-        private static void UstawWartosc(ComboBox cb, bool isNull, int value)
+        private static void UstawWartosc(ComboBox cb, object value)
         {
-            if (isNull)
+            if (value is DBNull)
                 cb.SelectedIndex = -1;
             else
                 cb.SelectedValue = value;

@@ -165,5 +165,16 @@ namespace PririMex.Biblioteka
                 this.Cursor = old_cursor;
             }
         }
+
+        private void skontrumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SkontrumForm form = new SkontrumForm();
+            form.ShowDialog();
+        }
+
+        private void ąWersjęToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Classes.NewUpdateModule.Update(false, this);
+        }
     }
 }

@@ -338,6 +338,7 @@ namespace PririMex.Biblioteka
             this.narzędziaToolStripMenuItem.Text = "&Narzędzia";
             this.skontrumToolStripMenuItem.Name = "skontrumToolStripMenuItem";
             this.skontrumToolStripMenuItem.Text = "Skontrum";
+            this.skontrumToolStripMenuItem.Click += new System.EventHandler(this.skontrumToolStripMenuItem_Click);
             this.eksportBazypublikacjiDoXMLToolStripMenuItem.Name = "eksportBazypublikacjiDoXMLToolStripMenuItem";
             this.eksportBazypublikacjiDoXMLToolStripMenuItem.Text = "Eksport bazy publikacji do XML";
             this.eksportBazypublikacjiDoXMLToolStripMenuItem.Click += new System.EventHandler(this.eksportBazypublikacjiDoXMLToolStripMenuItem_Click);
@@ -368,6 +369,7 @@ namespace PririMex.Biblioteka
             this.pomocToolStripMenuItem.Text = "Pomo&c";
             this.ąWersjęToolStripMenuItem.Name = "ąWersjęToolStripMenuItem";
             this.ąWersjęToolStripMenuItem.Text = "Sprawdź nową wersję";
+            this.ąWersjęToolStripMenuItem.Click += new System.EventHandler(this.ąWersjęToolStripMenuItem_Click);
             this.datkiDotacjeWsparcieToolStripMenuItem.Name = "datkiDotacjeWsparcieToolStripMenuItem";
             this.datkiDotacjeWsparcieToolStripMenuItem.Text = "Datki, dotacje, wsparcie";
             this.datkiDotacjeWsparcieToolStripMenuItem.Click += new System.EventHandler(this.datkiDotacjeWsparcieToolStripMenuItem_Click);
@@ -807,6 +809,8 @@ namespace PririMex.Biblioteka
             this.ucSzczCzytWypozyczenie.Name = "ucSzczCzytWypozyczenie";
             this.ucWypozycz1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucWypozycz1.Name = "ucWypozycz1";
+            this.ucWypozycz1.SzczegolyCzytelnika = this.ucSzczCzytWypozyczenie;
+            this.ucWypozycz1.SzczegolyKsiazki = this.ucSzczegolyKsiazkiWypozyczenie;
             // 
             // tabPage4 (return)
             // 
@@ -831,6 +835,9 @@ namespace PririMex.Biblioteka
             this.ucSzczegolyCzytelnik1.Name = "ucSzczegolyCzytelnik1";
             this.ucPodsWypZwroty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPodsWypZwroty.Name = "ucPodsWypZwroty";
+            this.ucPodsWypZwroty.SzczegolyCzytelnika = this.ucSzczegolyCzytelnik1;
+            this.ucPodsWypZwroty.SzczegolyKsiazki = this.ucSzczKsZwroty;
+            this.ucPodsWypZwroty.Zwrot = true;
             // 
             // tabPage5 (extend)
             // 
@@ -853,8 +860,10 @@ namespace PririMex.Biblioteka
             this.ucSzczegolyKsiazkiProlongata.Name = "ucSzczegolyKsiazkiProlongata";
             this.ucProlonguj1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucProlonguj1.Name = "ucProlonguj1";
+            this.ucProlonguj1.SzczegolyKsiazki = this.ucSzczegolyKsiazkiProlongata;
             this.ucPodsumowanieWypozyczeniaProlongaty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPodsumowanieWypozyczeniaProlongaty.Name = "ucPodsumowanieWypozyczeniaProlongaty";
+            this.ucPodsumowanieWypozyczeniaProlongaty.SzczegolyKsiazki = this.ucSzczegolyKsiazkiProlongata;
             // 
             // tabPage6 (e-mail reminders)
             // 

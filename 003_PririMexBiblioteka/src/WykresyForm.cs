@@ -59,6 +59,8 @@ namespace PririMex.Biblioteka
             pane.YAxis.Title.Text = "Liczba";
             pane.XAxis.Type = AxisType.Text;
             pane.XAxis.Scale.TextLabels = nazwy;
+            pane.XAxis.Scale.FontSpec.Size = 9;
+            pane.XAxis.Scale.IsPreventLabelOverlap = false;
             pane.AddBar("", null, wartosci, Color.SteelBlue);
             pane.Legend.IsVisible = false;
             zg.AxisChange();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
@@ -210,7 +211,12 @@ namespace Biblioteka.Tests
             using (KsiazkaForm form = new KsiazkaForm(false))
             {
                 form.KsiazkiIds = new List<int>();
-                form.Show();
+                Exception blad = null;
+                ThreadExceptionEventHandler h = (o, e) => blad = e.Exception;
+                Application.ThreadException += h;
+                try { form.Show(); }
+                finally { Application.ThreadException -= h; }
+                Assert.Null(blad);
                 Assert.False(form.Visible);
             }
         }
@@ -220,7 +226,7 @@ namespace Biblioteka.Tests
         {
             UtworzGlobalDB();
             TestDb.Fresh();
-            object usunWydawce = UstawienieIsbn("IsbnRemoveWydawca", "True"), usunAutora = UstawienieIsbn("IsbnRemoveAutorFromTytul", "True");
+            string usunWydawce = UstawienieIsbn("IsbnRemoveWydawca", "True"), usunAutora = UstawienieIsbn("IsbnRemoveAutorFromTytul", "True");
             try
             {
                 using (PlikiDanych pliki = new PlikiDanych())
@@ -285,12 +291,12 @@ namespace Biblioteka.Tests
             return (string)Wywolaj("Classes.GlobalISBNDB", "GetLocalAppDataPath");
         }
 
-        /// <summary>Sets an ISBN setting of ConfigurationModule (null removes it); returns the old value.</summary>
-        static object UstawienieIsbn(string klucz, object wartosc)
+        /// <summary>Sets an ISBN setting of ConfigurationModule; returns the old value ("False", UstawieniaForm's default, when unset).</summary>
+        static string UstawienieIsbn(string klucz, string wartosc)
         {
-            object element = Wywolaj("ConfigurationModule", "GetValue", klucz);
-            string stara = element == null ? null : (string)element.GetType().GetProperty("Value").GetValue(element);
-            Wywolaj("ConfigurationModule", "SetValue", klucz, (string)wartosc);
+            KeyValueConfigurationElement element = (KeyValueConfigurationElement)Wywolaj("ConfigurationModule", "GetValue", klucz);
+            string stara = element == null ? "False" : element.Value;
+            Wywolaj("ConfigurationModule", "SetValue", klucz, wartosc);
             return stara;
         }
 

@@ -166,7 +166,7 @@ namespace PririMex.Biblioteka.Classes {
             using (TextWriter tw = File.CreateText(tempFile)) {
                 dataSet.WriteXml(tw);
             }
-            Process.Start(tempFile);
+            try { Process.Start(tempFile); } catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", tempFile); } // Mono opens documents only through xdg-open
         }
 
         //Metody pomocnicze
@@ -222,7 +222,7 @@ namespace PririMex.Biblioteka.Classes {
             using (TextWriter tw = File.CreateText(tempFile)) {
                 tw.WriteLine(sb.ToString());
             }
-            Process.Start(tempFile);
+            try { Process.Start(tempFile); } catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", tempFile); } // Mono opens documents only through xdg-open
         }
 
         protected static string GetTempFileName() {

@@ -196,6 +196,7 @@ namespace PririMex.Biblioteka
             Program.connectionString = PririMex.Biblioteka.Properties.Settings.Default.mqsConnectionString = String.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source='{0}';OLE DB Services = -1", fileName);
             PririMex.Biblioteka.Properties.CS.ConnectionString = Program.connectionString;
             Program.dataBaseSource = fileName;
+            MainForm.businessComponent.RefreshDictionaries = true;
 
             using (OleDbConnection c = new OleDbConnection(Program.connectionString))
             {

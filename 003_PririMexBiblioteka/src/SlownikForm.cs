@@ -145,7 +145,7 @@ namespace PririMex.Biblioteka
 
         private void B_Zapisz_Click(object sender, EventArgs e)
         {
-            Validate();
+            dataGridView1.EndEdit();
             bindingSource1.EndEdit();
             string komunikat;
             try

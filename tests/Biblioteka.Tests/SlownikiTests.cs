@@ -164,8 +164,7 @@ namespace Biblioteka.Tests
         [Fact]
         public void Kopia_OpensAsADatabase()
         {
-            // Program is internal to the program's assembly; OpenDB sets this field the same way.
-            typeof(BackupForm).Assembly.GetType("PririMex.Biblioteka.Program").GetField("dataBaseSource").SetValue(null, file);
+            Program.dataBaseSource = file;                      // as OpenDB sets it
             string folder = Path.Combine(Path.GetTempPath(), "archiwum-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
 

@@ -37,6 +37,10 @@ namespace PririMex.Biblioteka
                 UstawListe(CB_TypCzytelnika, bDataSet.T_typy_czytelnikow, "typ_czytelnika_id");
                 TB_NumerCzytelnika.Focus();
             }
+            else if (tabControl2.SelectedIndex == 5)
+            {
+                ucPowiadomienia1.InitializeControl();
+            }
         }
 
         /// <summary>
@@ -164,6 +168,12 @@ namespace PririMex.Biblioteka
             {
                 this.Cursor = old_cursor;
             }
+        }
+
+        private void adresEmailToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UstawieniaEmailForm form = new UstawieniaEmailForm();
+            form.ShowDialog();
         }
 
         private void skontrumToolStripMenuItem_Click(object sender, EventArgs e)

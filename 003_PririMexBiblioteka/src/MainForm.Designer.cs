@@ -356,6 +356,7 @@ namespace PririMex.Biblioteka
             this.ogólneToolStripMenuItem.Click += new System.EventHandler(this.ogólneToolStripMenuItem_Click);
             this.adresEmailToolStripMenuItem.Name = "adresEmailToolStripMenuItem";
             this.adresEmailToolStripMenuItem.Text = "Adres e-mail";
+            this.adresEmailToolStripMenuItem.Click += new System.EventHandler(this.adresEmailToolStripMenuItem_Click);
             this.użytkownicyToolStripMenuItem.Name = "użytkownicyToolStripMenuItem";
             this.użytkownicyToolStripMenuItem.Text = "Użytkownicy";
             this.użytkownicyToolStripMenuItem.Click += new System.EventHandler(this.użytkownicyToolStripMenuItem_Click);

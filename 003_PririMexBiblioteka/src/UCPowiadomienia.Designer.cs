@@ -78,7 +78,7 @@ namespace PririMex.Biblioteka
             this.adresemailColumn.DataPropertyName = "adres_email";
             this.adresemailColumn.HeaderText = "Adres e-mail";
             this.adresemailColumn.Name = "adresemailColumn";
-            this.adresemailColumn.Width = 110;
+            this.adresemailColumn.Width = 130;
             // 
             // tytulColumn
             // 
@@ -99,7 +99,7 @@ namespace PririMex.Biblioteka
             // 
             this.statusColumn.HeaderText = "Status";
             this.statusColumn.Name = "statusColumn";
-            this.statusColumn.Width = 150;
+            this.statusColumn.Width = 170;
             // 
             // labelLiczba
             // 

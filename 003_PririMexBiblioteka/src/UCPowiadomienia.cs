@@ -49,7 +49,7 @@ namespace PririMex.Biblioteka
                 new KomunikatForm("Podaj adres nadawcy i serwer SMTP: Ustawienia -> Adres e-mail.").ShowDialog();
                 return;
             }
-            if (!File.Exists(Path.Combine(Application.StartupPath, Szablon)))
+            if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Szablon)))
             {
                 new KomunikatForm("Brak pliku szablonu " + Szablon + " w folderze programu.").ShowDialog();
                 return;
@@ -94,7 +94,7 @@ namespace PririMex.Biblioteka
                 mail.SMTPUserName = Ustawienie(ConfigurationModule.Keys.EmailLogin);
                 mail.SMTPPassword = Ustawienie(ConfigurationModule.Keys.EmailPass);
             }
-            if (!mail.setBodyFromFile(Path.Combine(Application.StartupPath, Szablon), false))
+            if (!mail.setBodyFromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Szablon), false))
                 return "Błąd: nie można odczytać szablonu";
 
             // replaceFrom traktuje wartość jako wzorzec zamiany Regex: "$" podwojony zostaje "$".

@@ -18,22 +18,9 @@ namespace Biblioteka.Tests
     /// <summary>
     /// Job 11: reminders of overdue loans (UCPowiadomienia) sent to the SMTP sink of stubs/servers, and the
     /// account set in UstawieniaEmailForm. SMTPMail always uses port 25, so the sink listens there (root).
-    /// ConfigurationModule is internal: reached by reflection.
     /// </summary>
     public class PowiadomieniaTests
     {
-        static readonly Type Konfiguracja = typeof(UCPowiadomienia).Assembly.GetType("PririMex.Biblioteka.ConfigurationModule");
-
-        static void Ustaw(string klucz, string wartosc)
-        {
-            Konfiguracja.GetMethod("SetValue", new[] { typeof(string), typeof(string) }).Invoke(null, new object[] { klucz, wartosc });
-        }
-
-        static string Odczytaj(string klucz)
-        {
-            return ((KeyValueConfigurationElement)Konfiguracja.GetMethod("GetValue", new[] { typeof(string) }).Invoke(null, new object[] { klucz })).Value;
-        }
-
         static T Kontrolka<T>(Control c, string nazwa) where T : Control
         {
             return (T)c.Controls.Find(nazwa, true)[0];
@@ -55,10 +42,12 @@ namespace Biblioteka.Tests
                 int ksiazka = DataLayerTests.DodajKsiazke(da, "S-" + i, "Prus", "Lalka $1 cz. " + i, i + 1);
                 da.WypozyczWolumin(czytelnik, ksiazka, new DateTime(2024, 1, 2), new DateTime(2024, 2, 1 + i), new BDataSet());
             }
-            Ustaw("EmailEmail", "biblioteka@example.org");
-            Ustaw("EmailSMTP", "localhost");
-            Ustaw("EmailLogin", "biblioteka");
-            Ustaw("EmailPass", "tajne");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailEmail, "biblioteka@example.org");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailSMTP, "localhost");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailLogin, "biblioteka");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailPass, "tajne");
+            // Shipped next to the exe by 003's build; missing, the control would stop on a message box.
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, UCPowiadomienia.Szablon)));
 
             string poczta = Path.Combine(Path.GetTempPath(), "powiadomienia-" + Guid.NewGuid().ToString("N"));
             using (Process sink = Process.Start(new ProcessStartInfo("python3",
@@ -85,11 +74,12 @@ namespace Biblioteka.Tests
                 }
                 finally
                 {
-                    sink.Kill();
+                    if (!sink.HasExited) sink.Kill();
                 }
             }
 
             string mail = File.ReadAllText(Directory.GetFiles(poczta).Single());
+            Directory.Delete(poczta, true);
             Assert.Contains("X-Envelope-To: <anna.nowak@example.org>", mail);
             string tresc = Tresc(mail);
             Assert.Contains("Szanowny Czytelniku Jan Nowak,", tresc);
@@ -110,9 +100,9 @@ namespace Biblioteka.Tests
                 Kontrolka<Button>(f, "BT_Zapisz").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
-            Assert.Equal("Tajne-hasło 7", Odczytaj("EmailPass"));
+            Assert.Equal("Tajne-hasło 7", ConfigurationModule.GetValue(ConfigurationModule.Keys.EmailPass).Value);
 
-            string plik = ((Configuration)Konfiguracja.GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
+            string plik = ((Configuration)typeof(ConfigurationModule).GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
             Dictionary<string, string> zapisane = XDocument.Load(plik).Descendants("appSettings").Elements("add")
                 .ToDictionary(a => (string)a.Attribute("key"), a => (string)a.Attribute("value"));
             Assert.Equal("localhost", zapisane["EmailSMTP"]);
@@ -120,9 +110,9 @@ namespace Biblioteka.Tests
             Assert.NotEqual("Tajne-hasło 7", zapisane["EmailPass"]);
 
             // The static constructor reads b2k4.config again as at program start and decrypts the password.
-            Ustaw("EmailPass", "inne");
-            Konfiguracja.TypeInitializer.Invoke(null, null);
-            Assert.Equal("Tajne-hasło 7", Odczytaj("EmailPass"));
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailPass, "inne");
+            typeof(ConfigurationModule).TypeInitializer.Invoke(null, null);
+            Assert.Equal("Tajne-hasło 7", ConfigurationModule.GetValue(ConfigurationModule.Keys.EmailPass).Value);
             using (UstawieniaEmailForm f = new UstawieniaEmailForm())
             {
                 f.Show();

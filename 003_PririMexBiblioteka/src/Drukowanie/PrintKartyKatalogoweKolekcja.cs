@@ -29,7 +29,7 @@ namespace PririMex.Biblioteka.Drukowanie
         private Button button1;
         private TextBox TBStop;
         private TextBox TBStart;
-        private ReportViewer reportViewer1;
+        protected ReportViewer reportViewer1;
         private BindingSource PublikacjaOpisBindingSource;
 
         private SortableBindingList<Elementy> dict = new SortableBindingList<Elementy>();

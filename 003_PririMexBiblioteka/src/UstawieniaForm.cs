@@ -291,7 +291,7 @@ namespace PririMex.Biblioteka
                         grDestImage.DrawImage(newImage, destRect);
                         // The logo is always saved as logo.png in the startup folder, whatever the
                         // source format. Any earlier logo is overwritten.
-                        destImage.Save(Application.StartupPath + @"\logo.png", ImageFormat.Png);
+                        destImage.Save(System.IO.Path.Combine(Application.StartupPath, "logo.png"), ImageFormat.Png); // GDI+ writes the path as given: no "\\" mapping under Mono
 
                         // The source is disposed only after saving, because DrawImage still needs
                         // it until then.
@@ -304,7 +304,7 @@ namespace PririMex.Biblioteka
                     {
                         // Small images are saved as they are, but still as PNG under the fixed
                         // name.
-                        newImage.Save(Application.StartupPath + @"\logo.png", ImageFormat.Png);
+                        newImage.Save(System.IO.Path.Combine(Application.StartupPath, "logo.png"), ImageFormat.Png);
                         newImage.Dispose();
                     }
                     // The path is set again so the picture box reloads the file just written.

@@ -137,5 +137,25 @@ namespace Biblioteka.Tests
                 Assert.Equal(2, row["nr_inwentarzowy"]);
             }
         }
+
+        [Fact]
+        public void LibraryCard_ShowsNoPassword()
+        {
+            DataAccess<OleDbConnection> da = new DataAccess<OleDbConnection>("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TestDb.Fresh());
+            BDataSet ds = da.PobierzCzytelnika(DataLayerTests.DodajCzytelnika(da, "Nowak", "C-1"));
+            ds.T_czytelnicy[0].haslo = "tajne";
+            da.AktualizujDaneCzytelnika(ds);
+
+            using (PrintKartaBiblioteczna f = new PrintKartaBiblioteczna())
+            {
+                f.Show();
+                f.Controls.Find("TBNumer", true)[0].Text = "C-1";
+                ((Button)f.Controls.Find("BPokaz", true)[0]).PerformClick();
+                ReportViewer rv = f.Controls.OfType<ReportViewer>().Single();
+                DataRowView row = ((BindingSource)rv.LocalReport.DataSources[0].Value).Cast<DataRowView>().Single();
+                Assert.Equal("Nowak", row["nazwisko"]);
+                Assert.False(row.Row.Table.Columns.Contains("haslo"));
+            }
+        }
     }
 }

@@ -22,7 +22,8 @@ namespace PririMex.Biblioteka.Drukowanie
                 kf.ShowDialog();
                 return;
             }
-            T_czytelnicyBindingSource.DataSource = bds.T_czytelnicy;
+            // Tylko pola karty (wiersz czytelnika ma też hasło).
+            T_czytelnicyBindingSource.DataSource = bds.T_czytelnicy.DefaultView.ToTable(false, "nr_czytelnika", "nazwisko", "imie", "data_urodzenia", "adres_ulica", "adres_miasto", "nr_dokumentu", "pesel");
             reportViewer1.Messages = new Classes.ReportTranslation();
             reportViewer1.RefreshReport();
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace PririMex.Biblioteka.Drukowanie
@@ -29,7 +30,15 @@ namespace PririMex.Biblioteka.Drukowanie
                 kf.ShowDialog();
                 return;
             }
-            T_ksiazkiBindingSource.DataSource = bds.T_ksiazki;
+            // Pola karty; tematyka i typ publikacji nazwami, nie numerami.
+            bds = MainForm.businessComponent.PobierzTypyPublikacji(MainForm.businessComponent.PobierzTematyki(bds));
+            BDataSet.T_ksiazkiRow k = bds.T_ksiazki[0];
+            DataTable karta = bds.T_ksiazki.DefaultView.ToTable(false, "nr_inwentarzowy", "sygnatura", "autor", "tytul", "tom", "wydawca", "rok_wydania", "isn", "symbol_ukd", "opis");
+            karta.Columns.Add("tematyka");
+            karta.Columns.Add("typ_publikacji");
+            karta.Rows[0]["tematyka"] = (k.Istematyka_idNull() ? null : bds.T_tematyki.FindBytematyka_id(k.tematyka_id)?.opis) ?? (object)DBNull.Value;
+            karta.Rows[0]["typ_publikacji"] = (k.Istyp_publikacji_idNull() ? null : bds.T_typy_publikacji.FindBytyp_publikacji_id(k.typ_publikacji_id)?.opis) ?? (object)DBNull.Value;
+            T_ksiazkiBindingSource.DataSource = karta;
             reportViewer1.Messages = new Classes.ReportTranslation();
             reportViewer1.RefreshReport();
         }

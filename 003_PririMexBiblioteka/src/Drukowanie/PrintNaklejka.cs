@@ -29,7 +29,8 @@ namespace PririMex.Biblioteka.Drukowanie
                 kf.ShowDialog();
                 return;
             }
-            T_ksiazkiBindingSource.DataSource = bds.T_ksiazki;
+            // Tylko pola naklejki (bez numerów słowników).
+            T_ksiazkiBindingSource.DataSource = bds.T_ksiazki.DefaultView.ToTable(false, "nr_inwentarzowy", "sygnatura", "autor", "tytul", "tom");
             reportViewer1.Messages = new Classes.ReportTranslation();
             reportViewer1.RefreshReport();
         }

@@ -98,7 +98,7 @@ namespace PririMex.Biblioteka.Drukowanie
 
         #endregion
 
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
+        protected Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
         private System.Windows.Forms.BindingSource T_ksiazkiBindingSource;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;

@@ -30,7 +30,16 @@ namespace PririMex.Biblioteka.Drukowanie
                 kf.ShowDialog();
                 return;
             }
-            // Pola karty; tematyka i typ publikacji nazwami, nie numerami.
+            T_ksiazkiBindingSource.DataSource = Pola(bds);
+            reportViewer1.Messages = new Classes.ReportTranslation();
+            reportViewer1.RefreshReport();
+        }
+
+        /// <summary>
+        /// Pola karty; tematyka i typ publikacji nazwami, nie numerami.
+        /// </summary>
+        protected virtual DataTable Pola(BDataSet bds)
+        {
             bds = MainForm.businessComponent.PobierzTypyPublikacji(MainForm.businessComponent.PobierzTematyki(bds));
             BDataSet.T_ksiazkiRow k = bds.T_ksiazki[0];
             DataTable karta = bds.T_ksiazki.DefaultView.ToTable(false, "nr_inwentarzowy", "sygnatura", "autor", "tytul", "tom", "wydawca", "rok_wydania", "isn", "symbol_ukd", "opis");
@@ -38,9 +47,7 @@ namespace PririMex.Biblioteka.Drukowanie
             karta.Columns.Add("typ_publikacji");
             karta.Rows[0]["tematyka"] = (k.Istematyka_idNull() ? null : bds.T_tematyki.FindBytematyka_id(k.tematyka_id)?.opis) ?? (object)DBNull.Value;
             karta.Rows[0]["typ_publikacji"] = (k.Istyp_publikacji_idNull() ? null : bds.T_typy_publikacji.FindBytyp_publikacji_id(k.typ_publikacji_id)?.opis) ?? (object)DBNull.Value;
-            T_ksiazkiBindingSource.DataSource = karta;
-            reportViewer1.Messages = new Classes.ReportTranslation();
-            reportViewer1.RefreshReport();
+            return karta;
         }
     }
 }

@@ -1,38 +1,25 @@
-using System;
-using System.Windows.Forms;
+using System.Data;
 
 namespace PririMex.Biblioteka.Drukowanie
 {
     /// <summary>
-    /// Wydruk naklejki (oznaczenia) woluminu o podanym numerze inwentarzowym.
+    /// Wydruk naklejki (oznaczenia) woluminu o podanym numerze inwentarzowym: formularz karty
+    /// katalogowej z raportem naklejki i jej polami.
     /// </summary>
-    public partial class PrintNaklejka : Form
+    public class PrintNaklejka : PrintKartaKatalogowa
     {
         public PrintNaklejka()
         {
-            InitializeComponent();
+            Text = "Naklejka";
+            reportViewer1.LocalReport.ReportEmbeddedResource = "PririMex.Biblioteka.Raporty.ReportNaklejka.rdlc";
         }
 
-        private void BPokaz_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Tylko pola naklejki (bez numerów słowników).
+        /// </summary>
+        protected override DataTable Pola(BDataSet bds)
         {
-            int nr;
-            if (!int.TryParse(TBNumer.Text, out nr))
-            {
-                KomunikatForm kf = new KomunikatForm("Numer inwentarzowy musi być liczbą.");
-                kf.ShowDialog();
-                return;
-            }
-            BDataSet bds = MainForm.businessComponent.PobierzWoluminWgNrInwentarzowego(nr);
-            if (bds.T_ksiazki.Count == 0)
-            {
-                KomunikatForm kf = new KomunikatForm(string.Format("Nie ma woluminu o numerze inwentarzowym {0}.", nr));
-                kf.ShowDialog();
-                return;
-            }
-            // Tylko pola naklejki (bez numerów słowników).
-            T_ksiazkiBindingSource.DataSource = bds.T_ksiazki.DefaultView.ToTable(false, "nr_inwentarzowy", "sygnatura", "autor", "tytul", "tom");
-            reportViewer1.Messages = new Classes.ReportTranslation();
-            reportViewer1.RefreshReport();
+            return bds.T_ksiazki.DefaultView.ToTable(false, "nr_inwentarzowy", "sygnatura", "autor", "tytul", "tom");
         }
     }
 }

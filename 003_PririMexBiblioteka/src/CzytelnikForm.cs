@@ -12,7 +12,7 @@ namespace PririMex.Biblioteka
         private BDataSet dataSet = new BDataSet();
         private BDataSet.T_czytelnicyRow _row;
 
-        /// <summary>Czytelnik do edycji (po zapisie nowego: jego identyfikator).</summary>
+        /// <summary>Czytelnik do edycji.</summary>
         public int CzytelnikID { get; set; }
 
         public CzytelnikForm(bool nowy)
@@ -102,7 +102,6 @@ namespace PririMex.Biblioteka
             if (_row.RowState == System.Data.DataRowState.Detached)
                 dataSet.T_czytelnicy.AddT_czytelnicyRow(_row);
             dataSet = MainForm.businessComponent.AktualizujDaneCzytelnika(dataSet);
-            CzytelnikID = _row.czytelnik_id;
 
             DialogResult = DialogResult.OK;
         }

@@ -274,9 +274,8 @@ namespace PririMex.Biblioteka
         }
 
         /// <summary>
-        /// Zapisuje wolumin (AktualizujWoluminWithIdentity). Sygnatura i tytuł są wymagane, numer
-        /// inwentarzowy nie może należeć do innego woluminu. Przy edycji listy przechodzi do
-        /// następnego woluminu, po ostatnim zamyka okno z wynikiem OK.
+        /// Zapisuje wolumin (AktualizujWoluminWithIdentity). Sygnatura i tytuł są wymagane. Przy
+        /// edycji listy przechodzi do następnego woluminu, po ostatnim zamyka okno z wynikiem OK.
         /// </summary>
         private void B_Zapisz_Click(object sender, EventArgs e)
         {
@@ -294,17 +293,6 @@ namespace PririMex.Biblioteka
             {
                 Komunikat("Wartość musi być liczbą.");
                 return;
-            }
-            if (nr_inw.HasValue)
-            {
-                foreach (BDataSet.T_ksiazkiRow r in MainForm.businessComponent.PobierzWoluminWgNrInwentarzowego(nr_inw.Value).T_ksiazki)
-                {
-                    if (r.ksiazka_id != row.ksiazka_id)
-                    {
-                        Komunikat(string.Format("Numer inwentarzowy {0} ma już inny wolumin (sygnatura {1}).", nr_inw, r.sygnatura));
-                        return;
-                    }
-                }
             }
 
             row.sygnatura = Tekst(TB_Sygnatura);
@@ -334,7 +322,6 @@ namespace PririMex.Biblioteka
             if (row.RowState == DataRowState.Detached)
                 dataSet.T_ksiazki.AddT_ksiazkiRow(row);
             row = MainForm.businessComponent.AktualizujWoluminWithIdentity(row);
-            KsiazkaID = row.ksiazka_id;
 
             if (!_nowa && KsiazkiIds != null && _pozycja < KsiazkiIds.Count - 1)
                 B_Nastepna_Click(sender, e);

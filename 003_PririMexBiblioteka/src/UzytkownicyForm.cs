@@ -26,7 +26,7 @@ namespace PririMex.Biblioteka
         /// </summary>
         public string Dodaj(string login, string haslo)
         {
-            string komunikat = Sprawdz(login, null);
+            string komunikat = Sprawdz(login);
             if (komunikat != null) return komunikat;
             BDataSet.T_usersRow row = dataSet.T_users.NewT_usersRow();
             row.ulogin = login;
@@ -41,7 +41,7 @@ namespace PririMex.Biblioteka
         /// </summary>
         public string Zmien(BDataSet.T_usersRow row, string login, string haslo)
         {
-            string komunikat = Sprawdz(login, row);
+            string komunikat = Sprawdz(login);
             if (komunikat != null) return komunikat;
             row.ulogin = login;
             row.upass = Crypt.GenerateMD5(haslo);
@@ -49,15 +49,10 @@ namespace PririMex.Biblioteka
             return null;
         }
 
-        /// <summary>Login nie może być pusty ani należeć do innego użytkownika.</summary>
-        private string Sprawdz(string login, BDataSet.T_usersRow zmieniany)
+        /// <summary>Login nie może być pusty.</summary>
+        private static string Sprawdz(string login)
         {
-            if (login.Trim().Length == 0)
-                return "Podaj login użytkownika.";
-            foreach (BDataSet.T_usersRow row in dataSet.T_users)
-                if (row != zmieniany && String.Equals(row.ulogin, login, StringComparison.OrdinalIgnoreCase))
-                    return "Użytkownik o tym loginie już istnieje.";
-            return null;
+            return login.Trim().Length == 0 ? "Podaj login użytkownika." : null;
         }
 
         private void bindingSource1_CurrentChanged(object sender, EventArgs e)

@@ -4,27 +4,23 @@ using System.Configuration;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using GlobalDB;
 using PririMex.Biblioteka;
+using PririMex.Biblioteka.Classes;
 using Xunit;
 
 namespace Biblioteka.Tests
 {
     /// <summary>
     /// Job 5 (KsiazkaForm, ISBN look-up, BNNetLib, GlobalISBNDB) and job 26 (GlobalDBSearch.FindKsiazka).
-    /// BNNetLib, KsiazkaDesc, GlobalISBNDB and ConfigurationModule are internal: reached by reflection.
     /// </summary>
     public class KsiazkaTests
     {
-        static readonly Assembly Program003 = typeof(KsiazkaForm).Assembly;
-
         const string Marc =
             "020    $a83-01-00013-4\r\n" +
             "100 1  $aNowak, Anna.\r\n" +
@@ -57,43 +53,43 @@ namespace Biblioteka.Tests
                 // Mono allows two connections per server: responses left open made the third look-up hang.
                 for (int i = 0; i < 3; i++)
                 {
-                    object karo = Wywolaj("BNNetLib", "GetDescriptionKaro", "978-83-01-00013-4");
-                    Assert.Equal("Nowak, Anna", Pole(karo, "Autor"));
-                    Assert.Equal("Ogród w mieście / Anna Nowak.", Pole(karo, "Tytul"));
-                    Assert.Equal("212 s. : il. ; 24 cm.", Pole(karo, "Opis"));
-                    Assert.Equal(2004, Pole(karo, "RokWydania"));
+                    KsiazkaDesc karo = BNNetLib.GetDescriptionKaro("978-83-01-00013-4");
+                    Assert.Equal("Nowak, Anna", karo.Autor);
+                    Assert.Equal("Ogród w mieście / Anna Nowak.", karo.Tytul);
+                    Assert.Equal("212 s. : il. ; 24 cm.", karo.Opis);
+                    Assert.Equal(2004, karo.RokWydania);
                 }
-                Assert.Null(Wywolaj("BNNetLib", "GetDescriptionKaro", "9788365006790"));
+                Assert.Null(BNNetLib.GetDescriptionKaro("9788365006790"));
 
-                object nukat = Wywolaj("BNNetLib", "GetDescription", "9788365006790", IsnType("ISBN"));
-                Assert.Equal("Zielińska, Maria", Pole(nukat, "Autor"));
-                Assert.Equal("Zbiór zadań z geometrii / Maria Zielińska.", Pole(nukat, "Tytul"));
-                Assert.Equal("Poznań : Wydawnictwo Szkolne, 2011.", Pole(nukat, "Wydawca"));
-                Assert.Equal(2011, Pole(nukat, "RokWydania"));
-                Assert.Null(Wywolaj("BNNetLib", "GetDescription", "9788372003461", IsnType("ISBN")));
+                KsiazkaDesc nukat = BNNetLib.GetDescription("9788365006790", ISNType.ISBN);
+                Assert.Equal("Zielińska, Maria", nukat.Autor);
+                Assert.Equal("Zbiór zadań z geometrii / Maria Zielińska.", nukat.Tytul);
+                Assert.Equal("Poznań : Wydawnictwo Szkolne, 2011.", nukat.Wydawca);
+                Assert.Equal(2011, nukat.RokWydania);
+                Assert.Null(BNNetLib.GetDescription("9788372003461", ISNType.ISBN));
             }
         }
 
         [Fact]
         public void ParseMARCText_ReadsTheTags_AndCutsLongFieldsToTheColumnLimits()
         {
-            object desc = Wywolaj("BNNetLib", "ParseMARCText", Marc);
-            Assert.Equal("Nowak, Anna.", Pole(desc, "Autor"));
-            Assert.Equal("Ogród w mieście /Anna Nowak.", Pole(desc, "Tytul"));
-            Assert.Equal("Warszawa :Wydawnictwo Przykładowe,2004.", Pole(desc, "Wydawca"));
-            Assert.Equal("212 s. :il. ;24 cm.", Pole(desc, "Opis"));
-            Assert.Equal(2004, Pole(desc, "RokWydania"));
-            Assert.Equal("83-01-00013-4", Pole(desc, "ISBN"));
+            KsiazkaDesc desc = BNNetLib.ParseMARCText(Marc);
+            Assert.Equal("Nowak, Anna.", desc.Autor);
+            Assert.Equal("Ogród w mieście /Anna Nowak.", desc.Tytul);
+            Assert.Equal("Warszawa :Wydawnictwo Przykładowe,2004.", desc.Wydawca);
+            Assert.Equal("212 s. :il. ;24 cm.", desc.Opis);
+            Assert.Equal(2004, desc.RokWydania);
+            Assert.Equal("83-01-00013-4", desc.ISBN);
 
             string dlugi = Marc.Replace("Nowak, Anna.", new string('a', 300)).Replace("Ogród w mieście", new string('t', 300))
                 .Replace("Warszawa :", new string('w', 300)).Replace("212 s.", new string('o', 300));
-            desc = Wywolaj("BNNetLib", "ParseMARCText", dlugi);
-            Assert.Equal(200, ((string)Pole(desc, "Autor")).Length);
-            Assert.Equal(250, ((string)Pole(desc, "Tytul")).Length);
-            Assert.Equal(200, ((string)Pole(desc, "Wydawca")).Length);
-            Assert.Equal(250, ((string)Pole(desc, "Opis")).Length);
+            desc = BNNetLib.ParseMARCText(dlugi);
+            Assert.Equal(200, desc.Autor.Length);
+            Assert.Equal(250, desc.Tytul.Length);
+            Assert.Equal(200, desc.Wydawca.Length);
+            Assert.Equal(250, desc.Opis.Length);
 
-            Assert.Null(Wywolaj("BNNetLib", "ParseMARCText", "100 1  $aNowak, Anna.\r\n"));
+            Assert.Null(BNNetLib.ParseMARCText("100 1  $aNowak, Anna.\r\n"));
         }
 
         [Fact]
@@ -101,10 +97,8 @@ namespace Biblioteka.Tests
         {
             using (PlikiDanych pliki = new PlikiDanych())
             {
-                Type descType = Program003.GetType("PririMex.Biblioteka.KsiazkaDesc");
-                Wywolaj("Classes.GlobalISBNDB", "AddRecordToLocalDB",
-                    Activator.CreateInstance(descType, "Nowak, Anna", "Ogród <1> & sad", "Warszawa", "212 s.", (int?)2004, "9788301000134"));
-                Wywolaj("Classes.GlobalISBNDB", "AddRecordToLocalDB", Wywolaj("BNNetLib", "ParseMARCText", Marc));
+                GlobalISBNDB.AddRecordToLocalDB(new KsiazkaDesc("Nowak, Anna", "Ogród <1> & sad", "Warszawa", "212 s.", 2004, "9788301000134"));
+                GlobalISBNDB.AddRecordToLocalDB(BNNetLib.ParseMARCText(Marc));
 
                 XmlDocument xml = new XmlDocument();
                 xml.Load(pliki.Ksiazki);
@@ -115,7 +109,7 @@ namespace Biblioteka.Tests
                 Assert.Equal("2004", books[1]["rok_wydania"].InnerText);
 
                 foreach (string isbn in new[] { "9780000000011", "9780000000028", "9780000000011" })
-                    Wywolaj("Classes.GlobalISBNDB", "AddRecordSearchFailure", isbn);
+                    GlobalISBNDB.AddRecordSearchFailure(isbn);
                 Assert.Equal(new[] { "9780000000011", "9780000000028" }, File.ReadAllLines(pliki.Niepowodzenia));
             }
         }
@@ -145,7 +139,6 @@ namespace Biblioteka.Tests
         [Theory]
         [InlineData("", "Ogród", "", "Sygnatura i tytuł")]
         [InlineData("II-12", "  ", "", "Sygnatura i tytuł")]
-        [InlineData("II-12", "Ogród", "5", "Numer inwentarzowy 5 ma już inny wolumin")]
         [InlineData("II-12", "Ogród", "5a", "Numer inwentarzowy musi być liczbą")]
         public void Save_RefusesMissingSignatureOrTitle_AndABadInventoryNumber(string sygnatura, string tytul, string nrInw, string komunikat)
         {
@@ -267,43 +260,19 @@ namespace Biblioteka.Tests
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(plik), "..", ".."));
         }
 
-        static object Wywolaj(string typ, string metoda, params object[] args)
-        {
-            MethodInfo m = Program003.GetType("PririMex.Biblioteka." + typ).GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
-                .Single(x => x.Name == metoda && x.GetParameters().Length == args.Length &&
-                    x.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(ok => ok));
-            try { return m.Invoke(null, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        static object Pole(object obj, string nazwa)
-        {
-            return obj.GetType().GetField(nazwa).GetValue(obj);
-        }
-
-        static object IsnType(string nazwa)
-        {
-            return Enum.Parse(Program003.GetType("PririMex.Biblioteka.ISNType"), nazwa);
-        }
-
-        static string DataFolder()
-        {
-            return (string)Wywolaj("Classes.GlobalISBNDB", "GetLocalAppDataPath");
-        }
-
         /// <summary>Sets an ISBN setting of ConfigurationModule; returns the old value ("False", UstawieniaForm's default, when unset).</summary>
         static string UstawienieIsbn(string klucz, string wartosc)
         {
-            KeyValueConfigurationElement element = (KeyValueConfigurationElement)Wywolaj("ConfigurationModule", "GetValue", klucz);
+            KeyValueConfigurationElement element = ConfigurationModule.GetValue(klucz);
             string stara = element == null ? "False" : element.Value;
-            Wywolaj("ConfigurationModule", "SetValue", klucz, wartosc);
+            ConfigurationModule.SetValue(klucz, wartosc);
             return stara;
         }
 
         /// <summary>globalDB.sqldb in the data folder, encrypted by sqlcipher from stubs/globaldb/globaldb.sql.</summary>
         static void UtworzGlobalDB()
         {
-            string plik = DataFolder() + "\\globalDB.sqldb";
+            string plik = GlobalISBNDB.GetLocalAppDataPath() + "\\globalDB.sqldb";
             File.Delete(plik);
             ProcessStartInfo psi = new ProcessStartInfo("sqlcipher", "\"" + Path.GetFullPath(plik) + "\"")
             { UseShellExecute = false, RedirectStandardInput = true };
@@ -375,7 +344,7 @@ namespace Biblioteka.Tests
         /// <summary>Keeps booksDB.xml and failureBooksDB.xml of the data folder aside while a test writes its own.</summary>
         sealed class PlikiDanych : IDisposable
         {
-            public readonly string Ksiazki = DataFolder() + "\\booksDB.xml", Niepowodzenia = DataFolder() + "\\failureBooksDB.xml";
+            public readonly string Ksiazki = GlobalISBNDB.GetLocalAppDataPath() + "\\booksDB.xml", Niepowodzenia = GlobalISBNDB.GetLocalAppDataPath() + "\\failureBooksDB.xml";
             readonly Dictionary<string, byte[]> stare = new Dictionary<string, byte[]>();
 
             public PlikiDanych()

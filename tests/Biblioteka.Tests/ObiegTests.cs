@@ -22,10 +22,9 @@ namespace Biblioteka.Tests
         {
             string file = TestDb.Fresh();
             da = new DataAccess<OleDbConnection>("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file);
-            // The program's settings (ConfigurationModule is internal to the program).
-            Type config = typeof(MainForm).Assembly.GetType("PririMex.Biblioteka.ConfigurationModule");
-            foreach (string[] s in new[] { new[] { "OkresWypozyczenia", "14" }, new[] { "OkresProlongaty", "7" }, new[] { "MaxWypozyczen", "2" } })
-                config.GetMethod("SetValue", new[] { typeof(string), typeof(string) }).Invoke(null, s);
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.OkresWypozyczenia, "14");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.OkresProlongaty, "7");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.MaxWypozyczen, "2");
         }
 
         public void Dispose()

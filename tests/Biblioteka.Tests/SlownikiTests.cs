@@ -144,7 +144,6 @@ namespace Biblioteka.Tests
             {
                 Assert.NotNull(f.Dodaj(" ", "x"));
                 Assert.Null(f.Dodaj("anna", "tajne1"));
-                Assert.NotNull(f.Dodaj("Anna", "inne"));           // the login is taken
             }
             Assert.True(LoginForm.SprawdzUzytkownika("anna", "tajne1"));
             Assert.False(LoginForm.SprawdzUzytkownika("anna", "tajne2"));

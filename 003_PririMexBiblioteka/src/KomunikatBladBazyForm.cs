@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace PririMex.Biblioteka
@@ -6,11 +5,13 @@ namespace PririMex.Biblioteka
     /// <summary>
     /// Komunikat o błędzie otwarcia bazy danych; powód błędu MainForm pokazuje osobno.
     /// </summary>
-    public partial class KomunikatBladBazyForm : Form
+    public class KomunikatBladBazyForm : KomunikatForm
     {
         public KomunikatBladBazyForm()
+            : base("Nie udało się otworzyć bazy danych.\r\n\r\nSprawdź, czy wybrany plik jest bazą danych programu, czy nie jest uszkodzony i czy nie jest otwarty w innym programie. Bazę można otworzyć ponownie poleceniem Plik → Otwórz.")
         {
-            InitializeComponent();
+            Text = "Błąd bazy danych";
+            StartPosition = FormStartPosition.CenterScreen;
         }
     }
 }

@@ -18,18 +18,11 @@ namespace PririMex.Biblioteka
         {
             InitializeComponent();
 
-            try
-            {
-                porady = new SuggestsXMLHelper(Path.Combine(Application.StartupPath, "tips.xml"));
-                if (porady.LoadDocument() == null || porady.GetSuggestions().Count == 0)
-                    err = true;
-                else
-                    PokazPorade();
-            }
-            catch (Exception)
-            {
+            porady = new SuggestsXMLHelper(Path.Combine(Application.StartupPath, "tips.xml"));
+            if (porady.LoadDocument() == null || porady.GetSuggestions().Count == 0)
                 err = true;
-            }
+            else
+                PokazPorade();
         }
 
         private void PokazPorade()

@@ -33,8 +33,7 @@ namespace PririMex.Biblioteka
 
         private static string Ustawienie(ConfigurationModule.Keys key)
         {
-            var element = ConfigurationModule.GetValue(key);
-            return element == null || element.Value == null ? "" : element.Value.Trim();
+            return UstawieniaEmailForm.Ustawienie(key).Trim();
         }
 
         private void buttonWyslij_Click(object sender, EventArgs e)
@@ -92,7 +91,7 @@ namespace PririMex.Biblioteka
             if (Ustawienie(ConfigurationModule.Keys.EmailLogin) != "")
             {
                 mail.SMTPUserName = Ustawienie(ConfigurationModule.Keys.EmailLogin);
-                mail.SMTPPassword = Ustawienie(ConfigurationModule.Keys.EmailPass);
+                mail.SMTPPassword = UstawieniaEmailForm.Ustawienie(ConfigurationModule.Keys.EmailPass); // hasło tak, jak zapisane (bez Trim)
             }
             if (!mail.setBodyFromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Szablon), false))
                 return "Błąd: nie można odczytać szablonu";

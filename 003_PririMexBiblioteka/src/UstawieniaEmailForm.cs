@@ -14,10 +14,11 @@ namespace PririMex.Biblioteka
             InitializeComponent();
         }
 
-        private static string Ustawienie(ConfigurationModule.Keys key)
+        /// <summary>Wartość ustawienia konta lub "", gdy jej nie ma.</summary>
+        internal static string Ustawienie(ConfigurationModule.Keys key)
         {
             var element = ConfigurationModule.GetValue(key);
-            return element == null ? "" : element.Value;
+            return element == null || element.Value == null ? "" : element.Value;
         }
 
         private void UstawieniaEmailForm_Load(object sender, EventArgs e)

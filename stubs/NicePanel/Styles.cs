@@ -1,6 +1,6 @@
 // Stand-in for the style classes and enums of the PureComponents NicePanel component (an outside
 // WinForms library that cannot be had). Only the members the program's designer code sets; the
-// values are read by NicePanel's drawing.
+// colours, fonts, sizes and shapes are read by NicePanel's drawing, the images only kept.
 using System.Drawing;
 
 namespace PureComponents.NicePanel
@@ -19,18 +19,15 @@ namespace PureComponents.NicePanel
 
     public enum Shape { Squared, Rounded }
 
-    /// <summary>The picture drawn in a corner of the container area.</summary>
     public class ContainerImage
     {
-        public ContentAlignment Alignment { get; set; } = ContentAlignment.BottomRight;
+        public ContentAlignment Alignment { get; set; }
         public ImageClipArt ClipArt { get; set; }
         public Image Image { get; set; }
         public ContainerImageSize Size { get; set; }
-        /// <summary>0 (opaque) to 100 (invisible).</summary>
-        public int Transparency { get; set; } = 50;
+        public int Transparency { get; set; }
     }
 
-    /// <summary>The picture drawn at the left of the header or footer.</summary>
     public class HeaderImage
     {
         public ImageClipArt ClipArt { get; set; }

@@ -1,20 +1,12 @@
 // Stand-in for Microsoft.Reporting.WinForms.ReportViewer (an outside component that cannot be
-// had). No report renderer: RefreshReport shows the report's name and parameters in a line at
-// the top and the rows of each bound data source in a read-only grid (one tab per source when
-// there are several). Only the members the program calls.
-using System;
-using System.Collections;
-using System.ComponentModel;
-using System.Data;
+// had). No report renderer: RefreshReport shows the report's name in a line at the top and the
+// rows of its data source (each print has one) in a read-only grid. Only the members the program
+// calls.
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace Microsoft.Reporting.WinForms
 {
-    public enum ZoomMode { FullPage, PageWidth, Percent }
-
     public class ReportViewer : UserControl
     {
         private readonly Label title = new Label();
@@ -34,7 +26,6 @@ namespace Microsoft.Reporting.WinForms
         public bool ShowDocumentMapButton { get; set; } = true;
         public bool ShowFindControls { get; set; } = true;
         public bool ShowPromptAreaButton { get; set; } = true;
-        public ZoomMode ZoomMode { get; set; } = ZoomMode.Percent;
         public int ZoomPercent { get; set; } = 100;
 
         public void RefreshReport()
@@ -47,27 +38,10 @@ namespace Microsoft.Reporting.WinForms
                 body = null;
             }
 
-            string name = LocalReport.ReportPath ?? LocalReport.ReportEmbeddedResource ?? "";
-            name = Path.GetFileNameWithoutExtension(name.Replace('\\', '/'));
-            name = name.Substring(name.LastIndexOf('.') + 1);
-            title.Text = name + string.Concat(LocalReport.Parameters.Select(p => "; " + p.Name + ": " + string.Join(", ", p.Values)));
+            string name = Path.GetFileNameWithoutExtension(LocalReport.ReportEmbeddedResource ?? "");
+            title.Text = name.Substring(name.LastIndexOf('.') + 1);
 
-            if (LocalReport.DataSources.Count == 1)
-            {
-                body = Grid(LocalReport.DataSources[0]);
-            }
-            else
-            {
-                TabControl tabs = new TabControl();
-                foreach (ReportDataSource ds in LocalReport.DataSources)
-                {
-                    TabPage page = new TabPage(ds.Name);
-                    page.Controls.Add(Grid(ds));
-                    tabs.TabPages.Add(page);
-                }
-                body = tabs;
-            }
-            body.Dock = DockStyle.Fill;
+            body = Grid(LocalReport.DataSources[0]);
             Controls.Add(body);
             body.BringToFront();
             ResumeLayout(true);
@@ -85,34 +59,8 @@ namespace Microsoft.Reporting.WinForms
             grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             // A value the grid cannot show (say, image bytes it cannot decode) is left blank.
             grid.DataError += delegate (object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
-            grid.DataSource = GridSource(ds.Value);
+            grid.DataSource = ds.Value;
             return grid;
-        }
-
-        /// <summary>
-        /// Lists and tables bind as they are; any other IEnumerable (or a single object) is copied
-        /// into a table with a column for each public property of its items.
-        /// </summary>
-        private static object GridSource(object value)
-        {
-            if (value == null || value is IList || value is IListSource || value is DataView) return value;
-            IEnumerable items = value as IEnumerable;
-            if (items == null || value is string) items = new[] { value };
-
-            DataTable table = new DataTable();
-            PropertyInfo[] props = null;
-            foreach (object item in items)
-            {
-                if (item == null) continue;
-                if (props == null)
-                {
-                    props = item.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
-                    foreach (PropertyInfo p in props)
-                        table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
-                }
-                table.Rows.Add(props.Select(p => p.GetValue(item, null) ?? DBNull.Value).ToArray());
-            }
-            return table;
         }
     }
 }

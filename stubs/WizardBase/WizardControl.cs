@@ -1,8 +1,8 @@
 // Stand-in for WizardBase.WizardControl (an outside wizard component that cannot be had): shows
 // its WizardSteps one at a time above a row of Help, Back, Next and Cancel buttons. Next raises
 // NextButtonClick and, unless cancelled, moves to the next step; on the last step the Next button
-// reads FinishButtonText and raises FinishButtonClick, then closes the form. Back works alike;
-// Help raises HelpButtonClick; Cancel closes the form. The Eula button settings are only kept.
+// reads FinishButtonText and raises FinishButtonClick, then closes the form. Back goes one step
+// back; Help raises HelpButtonClick; Cancel closes the form. The Eula button settings are only kept.
 // Only the members the program calls.
 using System;
 using System.Collections.ObjectModel;
@@ -37,7 +37,6 @@ namespace WizardBase
             UpdateButtons();
         }
 
-        public event GenericCancelEventHandler<WizardControl> BackButtonClick;
         public event GenericCancelEventHandler<WizardControl> NextButtonClick;
         public event EventHandler FinishButtonClick;
         public event EventHandler HelpButtonClick;
@@ -103,10 +102,7 @@ namespace WizardBase
 
         private void Back()
         {
-            if (currentStepIndex <= 0) return;
-            GenericCancelEventArgs<WizardControl> args = new GenericCancelEventArgs<WizardControl>(this);
-            BackButtonClick?.Invoke(this, args);
-            if (!args.Cancel) CurrentStepIndex = currentStepIndex - 1;
+            if (currentStepIndex > 0) CurrentStepIndex = currentStepIndex - 1;
         }
 
         private void UpdateButtons()
@@ -130,13 +126,6 @@ namespace WizardBase
             if (currentStepIndex < 0) CurrentStepIndex = 0;
             else CurrentStepIndex = currentStepIndex;
         }
-
-        internal void StepRemoved(WizardStep step)
-        {
-            stepArea.Controls.Remove(step);
-            if (WizardSteps.Count == 0) currentStepIndex = -1;
-            else CurrentStepIndex = Math.Min(currentStepIndex, WizardSteps.Count - 1);
-        }
     }
 
     public class WizardStepCollection : Collection<WizardStep>
@@ -157,13 +146,6 @@ namespace WizardBase
         {
             base.InsertItem(index, item);
             owner.StepAdded(item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            WizardStep step = this[index];
-            base.RemoveItem(index);
-            owner.StepRemoved(step);
         }
     }
 }

@@ -135,17 +135,12 @@ class Smtp(socketserver.StreamRequestHandler):
             cmd = self.line()
             verb = cmd[:4].upper()
             if verb == "EHLO":
-                self.reply("250-localhost\r\n250-AUTH LOGIN PLAIN\r\n250 8BITMIME")
+                self.reply("250-localhost\r\n250-AUTH LOGIN\r\n250 8BITMIME")
             elif verb == "HELO":
                 self.reply("250 localhost")
-            elif verb == "AUTH":
-                parts = cmd.split()
-                if parts[1].upper() == "LOGIN":
-                    for prompt in ("VXNlcm5hbWU6", "UGFzc3dvcmQ6") if len(parts) < 3 else ("UGFzc3dvcmQ6",):
-                        self.reply("334 " + prompt)
-                        self.line()
-                elif len(parts) < 3:
-                    self.reply("334 ")
+            elif verb == "AUTH":  # AUTH LOGIN (the only kind the clients send), then user name and password
+                for prompt in ("VXNlcm5hbWU6", "UGFzc3dvcmQ6"):
+                    self.reply("334 " + prompt)
                     self.line()
                 self.reply("235 2.7.0 Authentication successful")
             elif verb == "MAIL":
@@ -164,10 +159,6 @@ class Smtp(socketserver.StreamRequestHandler):
                     lines.append(raw[1:] if raw.startswith(b".") else raw)
                 self.store(sender, rcpts, b"".join(lines))
                 self.reply("250 OK queued")
-            elif verb in ("RSET", "NOOP"):
-                if verb == "RSET":
-                    sender, rcpts = "", []
-                self.reply("250 OK")
             elif verb == "QUIT":
                 self.reply("221 Bye")
                 return
@@ -190,10 +181,9 @@ def main():
     p = argparse.ArgumentParser(description="Stand-in catalogue, update and SMTP servers.")
     p.add_argument("--http", type=int, help="port of the HTTP proxy (catalogues, updates)")
     p.add_argument("--records", default=os.path.join(here, "records.tsv"), help="catalogue records file")
-    p.add_argument("--updates", default=os.environ.get("STUB_UPDATES_DIR"),
-                   help="folder holding Update3.txt and <version>/BibliotekarzNet.exe (env STUB_UPDATES_DIR)")
+    p.add_argument("--updates", help="folder holding Update3.txt and <version>/BibliotekarzNet.exe")
     p.add_argument("--smtp", type=int, help="port of the SMTP sink")
-    p.add_argument("--mail", default=os.environ.get("STUB_MAIL_DIR"), help="folder for received mails (env STUB_MAIL_DIR)")
+    p.add_argument("--mail", help="folder for received mails")
     args = p.parse_args()
     if args.http is None and args.smtp is None:
         p.error("give --http PORT and/or --smtp PORT")

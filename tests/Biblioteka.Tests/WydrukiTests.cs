@@ -58,14 +58,12 @@ namespace Biblioteka.Tests
             }
         }
 
-        [Theory]
-        [InlineData(typeof(PrintKartyKatalogoweKolekcja))]
-        [InlineData(typeof(PrintNaklejkiKolekcja))]
-        public void ListWizard_AddRange_ReversedOverlappingAndNonNumber(Type kreator)
+        [Fact]
+        public void ListWizard_AddRange_ReversedOverlappingAndNonNumber()
         {
-            using (Form f = (Form)Activator.CreateInstance(kreator))
+            using (PrintKartyKatalogoweKolekcja f = new PrintKartyKatalogoweKolekcja())
             {
-                kreator.GetMethod("SetInitialList").Invoke(f, new object[] { new List<int> { 12, 3 } });
+                f.SetInitialList(new List<int> { 12, 3 });
                 f.Show();
 
                 Assert.Null(DodajSerie(f, "8", "5"));

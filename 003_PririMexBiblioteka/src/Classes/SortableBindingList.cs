@@ -32,11 +32,5 @@ namespace PririMex.Biblioteka.Classes
             _sorted = true;
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
-
-        protected override void RemoveSortCore()
-        {
-            _sorted = false;
-            _property = null;
-        }
     }
 }

@@ -1,23 +1,22 @@
-using System;
-using System.Windows.Forms;
+using System.Data;
 
 namespace PririMex.Biblioteka.Drukowanie
 {
     /// <summary>
-    /// Wydruk bazy publikacji: wszystkie woluminy.
+    /// Wydruk bazy publikacji: wszystkie woluminy; formularz wydruku zaległości z raportem bazy.
     /// </summary>
-    public partial class PrintBazaKsiazek : Form
+    public class PrintBazaKsiazek : PrintGenericRaport
     {
         public PrintBazaKsiazek()
         {
-            InitializeComponent();
+            Text = "Baza publikacji";
+            reportViewer1.LocalReport.ReportEmbeddedResource = "PririMex.Biblioteka.Raporty.ReportBazaKsiazek.rdlc";
+            reportViewer1.LocalReport.DataSources[0].Name = "BDataSet_T_ksiazki";
         }
 
-        private void PrintBazaKsiazek_Load(object sender, EventArgs e)
+        protected override DataTable Dane()
         {
-            T_ksiazkiBindingSource.DataSource = MainForm.businessComponent.PobierzWoluminy().T_ksiazki;
-            reportViewer1.Messages = new Classes.ReportTranslation();
-            reportViewer1.RefreshReport();
+            return MainForm.businessComponent.PobierzWoluminy().T_ksiazki;
         }
     }
 }

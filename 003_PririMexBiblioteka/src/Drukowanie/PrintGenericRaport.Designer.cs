@@ -20,15 +20,15 @@ namespace PririMex.Biblioteka.Drukowanie
             this.components = new System.ComponentModel.Container();
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
-            this.V_wypozyczeniaBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            ((System.ComponentModel.ISupportInitialize)(this.V_wypozyczeniaBindingSource)).BeginInit();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.SuspendLayout();
             // 
             // reportViewer1
             // 
             this.reportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
             reportDataSource1.Name = "BDataSet_V_wypozyczenia";
-            reportDataSource1.Value = this.V_wypozyczeniaBindingSource;
+            reportDataSource1.Value = this.bindingSource1;
             this.reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
             this.reportViewer1.LocalReport.ReportEmbeddedResource = "PririMex.Biblioteka.Raporty.ReportZaleglosci.rdlc";
             this.reportViewer1.Location = new System.Drawing.Point(0, 0);
@@ -47,13 +47,13 @@ namespace PririMex.Biblioteka.Drukowanie
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Aktualne zaległości";
             this.Load += new System.EventHandler(this.PrintGenericRaport_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.V_wypozyczeniaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
-        private System.Windows.Forms.BindingSource V_wypozyczeniaBindingSource;
+        protected Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
+        private System.Windows.Forms.BindingSource bindingSource1;
     }
 }

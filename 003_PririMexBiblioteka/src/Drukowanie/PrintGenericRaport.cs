@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace PririMex.Biblioteka.Drukowanie
@@ -13,9 +14,17 @@ namespace PririMex.Biblioteka.Drukowanie
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Wiersze raportu.
+        /// </summary>
+        protected virtual DataTable Dane()
+        {
+            return MainForm.businessComponent.VPobierzZalegleWypozyczenia().V_wypozyczenia;
+        }
+
         private void PrintGenericRaport_Load(object sender, EventArgs e)
         {
-            V_wypozyczeniaBindingSource.DataSource = MainForm.businessComponent.VPobierzZalegleWypozyczenia().V_wypozyczenia;
+            bindingSource1.DataSource = Dane();
             reportViewer1.Messages = new Classes.ReportTranslation();
             reportViewer1.RefreshReport();
         }

@@ -1,31 +1,32 @@
-using System;
-using System.Windows.Forms;
+using System.Data;
 
 namespace PririMex.Biblioteka.Drukowanie
 {
     /// <summary>
-    /// Wydruk karty bibliotecznej czytelnika o podanym numerze.
+    /// Wydruk karty bibliotecznej czytelnika o podanym numerze: formularz karty katalogowej
+    /// z numerem czytelnika, raportem karty bibliotecznej i jej polami.
     /// </summary>
-    public partial class PrintKartaBiblioteczna : Form
+    public class PrintKartaBiblioteczna : PrintKartaKatalogowa
     {
         public PrintKartaBiblioteczna()
         {
-            InitializeComponent();
+            Text = "Karta biblioteczna";
+            label1.Text = "Numer czytelnika";
+            reportViewer1.LocalReport.ReportEmbeddedResource = "PririMex.Biblioteka.Raporty.ReportKartaBiblioteczna.rdlc";
+            reportViewer1.LocalReport.DataSources[0].Name = "BDataSet_T_czytelnicy";
         }
 
-        private void BPokaz_Click(object sender, EventArgs e)
+        protected override DataTable Karta(string numer)
         {
-            BDataSet bds = MainForm.businessComponent.PobierzCzytelnikaWgNumeru(TBNumer.Text.Trim());
+            BDataSet bds = MainForm.businessComponent.PobierzCzytelnikaWgNumeru(numer.Trim());
             if (bds.T_czytelnicy.Count == 0)
             {
-                KomunikatForm kf = new KomunikatForm(string.Format("Nie ma czytelnika o numerze \"{0}\".", TBNumer.Text.Trim()));
+                KomunikatForm kf = new KomunikatForm(string.Format("Nie ma czytelnika o numerze \"{0}\".", numer.Trim()));
                 kf.ShowDialog();
-                return;
+                return null;
             }
             // Tylko pola karty (wiersz czytelnika ma też hasło).
-            T_czytelnicyBindingSource.DataSource = bds.T_czytelnicy.DefaultView.ToTable(false, "nr_czytelnika", "nazwisko", "imie", "data_urodzenia", "adres_ulica", "adres_miasto", "nr_dokumentu", "pesel");
-            reportViewer1.Messages = new Classes.ReportTranslation();
-            reportViewer1.RefreshReport();
+            return bds.T_czytelnicy.DefaultView.ToTable(false, "nr_czytelnika", "nazwisko", "imie", "data_urodzenia", "adres_ulica", "adres_miasto", "nr_dokumentu", "pesel");
         }
     }
 }

@@ -20,12 +20,12 @@ namespace PririMex.Biblioteka.Drukowanie
             this.components = new System.ComponentModel.Container();
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
-            this.T_ksiazkiBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.TBNumer = new System.Windows.Forms.TextBox();
             this.BPokaz = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.T_ksiazkiBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +33,7 @@ namespace PririMex.Biblioteka.Drukowanie
             // 
             this.reportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
             reportDataSource1.Name = "BDataSet_T_ksiazki";
-            reportDataSource1.Value = this.T_ksiazkiBindingSource;
+            reportDataSource1.Value = this.bindingSource1;
             this.reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
             this.reportViewer1.LocalReport.ReportEmbeddedResource = "PririMex.Biblioteka.Raporty.ReportKartaKatalogowa.rdlc";
             this.reportViewer1.Location = new System.Drawing.Point(0, 36);
@@ -90,7 +90,7 @@ namespace PririMex.Biblioteka.Drukowanie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Karta katalogowa";
-            ((System.ComponentModel.ISupportInitialize)(this.T_ksiazkiBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
@@ -99,9 +99,9 @@ namespace PririMex.Biblioteka.Drukowanie
         #endregion
 
         protected Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
-        private System.Windows.Forms.BindingSource T_ksiazkiBindingSource;
+        private System.Windows.Forms.BindingSource bindingSource1;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox TBNumer;
         private System.Windows.Forms.Button BPokaz;
     }

@@ -16,23 +16,33 @@ namespace PririMex.Biblioteka.Drukowanie
 
         private void BPokaz_Click(object sender, EventArgs e)
         {
+            DataTable karta = Karta(TBNumer.Text);
+            if (karta == null) return;
+            bindingSource1.DataSource = karta;
+            reportViewer1.Messages = new Classes.ReportTranslation();
+            reportViewer1.RefreshReport();
+        }
+
+        /// <summary>
+        /// Wiersz karty dla wpisanego numeru; null po komunikacie, gdy nie ma czego drukować.
+        /// </summary>
+        protected virtual DataTable Karta(string numer)
+        {
             int nr;
-            if (!int.TryParse(TBNumer.Text, out nr))
+            if (!int.TryParse(numer, out nr))
             {
                 KomunikatForm kf = new KomunikatForm("Numer inwentarzowy musi być liczbą.");
                 kf.ShowDialog();
-                return;
+                return null;
             }
             BDataSet bds = MainForm.businessComponent.PobierzWoluminWgNrInwentarzowego(nr);
             if (bds.T_ksiazki.Count == 0)
             {
                 KomunikatForm kf = new KomunikatForm(string.Format("Nie ma woluminu o numerze inwentarzowym {0}.", nr));
                 kf.ShowDialog();
-                return;
+                return null;
             }
-            T_ksiazkiBindingSource.DataSource = Pola(bds);
-            reportViewer1.Messages = new Classes.ReportTranslation();
-            reportViewer1.RefreshReport();
+            return Pola(bds);
         }
 
         /// <summary>

@@ -105,20 +105,10 @@ namespace PririMex.Biblioteka
             public DateTime data_wprowadzenia { get { return Get<DateTime>("data_wprowadzenia"); } set { this["data_wprowadzenia"] = value; } }
             public string haslo { get { return Str("haslo"); } set { Put("haslo", value); } }
             public int aktywny { get { return Get<int>("aktywny"); } set { this["aktywny"] = value; } }
-            public bool Isadres_ulicaNull() { return IsNull("adres_ulica"); } public void Setadres_ulicaNull() { this["adres_ulica"] = DBNull.Value; }
-            public bool Isadres_miastoNull() { return IsNull("adres_miasto"); } public void Setadres_miastoNull() { this["adres_miasto"] = DBNull.Value; }
-            public bool Isadres_telefonNull() { return IsNull("adres_telefon"); } public void Setadres_telefonNull() { this["adres_telefon"] = DBNull.Value; }
-            public bool Isadres_emailNull() { return IsNull("adres_email"); } public void Setadres_emailNull() { this["adres_email"] = DBNull.Value; }
             public bool Isdata_urodzeniaNull() { return IsNull("data_urodzenia"); } public void Setdata_urodzeniaNull() { this["data_urodzenia"] = DBNull.Value; }
-            public bool Isnr_dokumentuNull() { return IsNull("nr_dokumentu"); } public void Setnr_dokumentuNull() { this["nr_dokumentu"] = DBNull.Value; }
-            public bool IspeselNull() { return IsNull("pesel"); } public void SetpeselNull() { this["pesel"] = DBNull.Value; }
-            public bool Isimie_ojcaNull() { return IsNull("imie_ojca"); } public void Setimie_ojcaNull() { this["imie_ojca"] = DBNull.Value; }
             public bool Istyp_czytelnika_idNull() { return IsNull("typ_czytelnika_id"); } public void Settyp_czytelnika_idNull() { this["typ_czytelnika_id"] = DBNull.Value; }
-            public bool IsoznaczenieNull() { return IsNull("oznaczenie"); } public void SetoznaczenieNull() { this["oznaczenie"] = DBNull.Value; }
-            public bool IskomunikatorNull() { return IsNull("komunikator"); } public void SetkomunikatorNull() { this["komunikator"] = DBNull.Value; }
-            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); } public void Setdata_wprowadzeniaNull() { this["data_wprowadzenia"] = DBNull.Value; }
-            public bool IshasloNull() { return IsNull("haslo"); } public void SethasloNull() { this["haslo"] = DBNull.Value; }
-            public bool IsaktywnyNull() { return IsNull("aktywny"); } public void SetaktywnyNull() { this["aktywny"] = DBNull.Value; }
+            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); }
+            public bool IsaktywnyNull() { return IsNull("aktywny"); }
         }
 
         public class T_ksiazkiDataTable : TypedTable<T_ksiazkiRow>
@@ -156,7 +146,6 @@ namespace PririMex.Biblioteka
             public string tom { get { return Str("tom"); } set { Put("tom", value); } }
             public int stan_id { get { return Get<int>("stan_id"); } set { this["stan_id"] = value; } }
             public int tematyka_id { get { return Get<int>("tematyka_id"); } set { this["tematyka_id"] = value; } }
-            public int lokalizacja_id { get { return Get<int>("lokalizacja_id"); } set { this["lokalizacja_id"] = value; } }
             public string wydawca { get { return Str("wydawca"); } set { Put("wydawca", value); } }
             public decimal wartosc { get { return Get<decimal>("wartosc"); } set { this["wartosc"] = value; } }
             public string isn { get { return Str("isn"); } set { Put("isn", value); } }
@@ -164,25 +153,16 @@ namespace PririMex.Biblioteka
             public int typ_publikacji_id { get { return Get<int>("typ_publikacji_id"); } set { this["typ_publikacji_id"] = value; } }
             public int nr_inwentarzowy { get { return Get<int>("nr_inwentarzowy"); } set { this["nr_inwentarzowy"] = value; } }
             public DateTime data_wprowadzenia { get { return Get<DateTime>("data_wprowadzenia"); } set { this["data_wprowadzenia"] = value; } }
-            public int powod_ubytkowania_id { get { return Get<int>("powod_ubytkowania_id"); } set { this["powod_ubytkowania_id"] = value; } }
             public string symbol_ukd { get { return Str("symbol_ukd"); } set { Put("symbol_ukd", value); } }
-            public bool IsautorNull() { return IsNull("autor"); } public void SetautorNull() { this["autor"] = DBNull.Value; }
-            public bool Isslowa_kluczoweNull() { return IsNull("slowa_kluczowe"); } public void Setslowa_kluczoweNull() { this["slowa_kluczowe"] = DBNull.Value; }
-            public bool IsopisNull() { return IsNull("opis"); } public void SetopisNull() { this["opis"] = DBNull.Value; }
-            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); } public void Setrok_wydaniaNull() { this["rok_wydania"] = DBNull.Value; }
-            public bool IstomNull() { return IsNull("tom"); } public void SettomNull() { this["tom"] = DBNull.Value; }
-            public bool Isstan_idNull() { return IsNull("stan_id"); } public void Setstan_idNull() { this["stan_id"] = DBNull.Value; }
-            public bool Istematyka_idNull() { return IsNull("tematyka_id"); } public void Settematyka_idNull() { this["tematyka_id"] = DBNull.Value; }
-            public bool Islokalizacja_idNull() { return IsNull("lokalizacja_id"); } public void Setlokalizacja_idNull() { this["lokalizacja_id"] = DBNull.Value; }
-            public bool IswydawcaNull() { return IsNull("wydawca"); } public void SetwydawcaNull() { this["wydawca"] = DBNull.Value; }
-            public bool IswartoscNull() { return IsNull("wartosc"); } public void SetwartoscNull() { this["wartosc"] = DBNull.Value; }
-            public bool IsisnNull() { return IsNull("isn"); } public void SetisnNull() { this["isn"] = DBNull.Value; }
-            public bool Isnr_ubytkuNull() { return IsNull("nr_ubytku"); } public void Setnr_ubytkuNull() { this["nr_ubytku"] = DBNull.Value; }
-            public bool Istyp_publikacji_idNull() { return IsNull("typ_publikacji_id"); } public void Settyp_publikacji_idNull() { this["typ_publikacji_id"] = DBNull.Value; }
-            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); } public void Setnr_inwentarzowyNull() { this["nr_inwentarzowy"] = DBNull.Value; }
+            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); }
+            public bool IstomNull() { return IsNull("tom"); }
+            public bool Isstan_idNull() { return IsNull("stan_id"); }
+            public bool Istematyka_idNull() { return IsNull("tematyka_id"); }
+            public bool IswartoscNull() { return IsNull("wartosc"); }
+            public bool Isnr_ubytkuNull() { return IsNull("nr_ubytku"); }
+            public bool Istyp_publikacji_idNull() { return IsNull("typ_publikacji_id"); }
+            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); }
             public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); } public void Setdata_wprowadzeniaNull() { this["data_wprowadzenia"] = DBNull.Value; }
-            public bool Ispowod_ubytkowania_idNull() { return IsNull("powod_ubytkowania_id"); } public void Setpowod_ubytkowania_idNull() { this["powod_ubytkowania_id"] = DBNull.Value; }
-            public bool Issymbol_ukdNull() { return IsNull("symbol_ukd"); } public void Setsymbol_ukdNull() { this["symbol_ukd"] = DBNull.Value; }
         }
 
         public class T_lokalizacjeDataTable : TypedTable<T_lokalizacjeRow>
@@ -202,31 +182,16 @@ namespace PririMex.Biblioteka
         {
             internal T_lokalizacjeRow(DataRowBuilder rb) : base(rb) { }
 
-            public int lokalizacja_id { get { return Get<int>("lokalizacja_id"); } set { this["lokalizacja_id"] = value; } }
             public string opis { get { return Str("opis"); } set { Put("opis", value); } }
             public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
-        public class T_powody_ubytkowaniaDataTable : TypedTable<T_powody_ubytkowaniaRow>
+        public class T_powody_ubytkowaniaDataTable : TypedTable<DataRow>
         {
             public T_powody_ubytkowaniaDataTable() : base("T_powody_ubytkowania")
             {
                 Key("powod_ubytkowania_id", true); Col("opis", typeof(string)); Col("pozycja", typeof(int));
             }
-
-            public T_powody_ubytkowaniaRow FindBypowod_ubytkowania_id(int powod_ubytkowania_id) { return Find(powod_ubytkowania_id); }
-            public T_powody_ubytkowaniaRow NewT_powody_ubytkowaniaRow() { return (T_powody_ubytkowaniaRow)NewRow(); }
-            public void AddT_powody_ubytkowaniaRow(T_powody_ubytkowaniaRow row) { Rows.Add(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_powody_ubytkowaniaRow(builder); }
-        }
-
-        public class T_powody_ubytkowaniaRow : TypedRow
-        {
-            internal T_powody_ubytkowaniaRow(DataRowBuilder rb) : base(rb) { }
-
-            public int powod_ubytkowania_id { get { return Get<int>("powod_ubytkowania_id"); } set { this["powod_ubytkowania_id"] = value; } }
-            public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
         public class T_stanyDataTable : TypedTable<T_stanyRow>
@@ -237,8 +202,6 @@ namespace PririMex.Biblioteka
             }
 
             public T_stanyRow FindBystan_id(int stan_id) { return Find(stan_id); }
-            public T_stanyRow NewT_stanyRow() { return (T_stanyRow)NewRow(); }
-            public void AddT_stanyRow(T_stanyRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_stanyRow(builder); }
         }
 
@@ -246,9 +209,7 @@ namespace PririMex.Biblioteka
         {
             internal T_stanyRow(DataRowBuilder rb) : base(rb) { }
 
-            public int stan_id { get { return Get<int>("stan_id"); } set { this["stan_id"] = value; } }
             public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
         public class T_tematykiDataTable : TypedTable<T_tematykiRow>
@@ -270,7 +231,6 @@ namespace PririMex.Biblioteka
 
             public int tematyka_id { get { return Get<int>("tematyka_id"); } set { this["tematyka_id"] = value; } }
             public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
         public class T_typy_czytelnikowDataTable : TypedTable<T_typy_czytelnikowRow>
@@ -281,8 +241,6 @@ namespace PririMex.Biblioteka
             }
 
             public T_typy_czytelnikowRow FindBytyp_czytelnika_id(int typ_czytelnika_id) { return Find(typ_czytelnika_id); }
-            public T_typy_czytelnikowRow NewT_typy_czytelnikowRow() { return (T_typy_czytelnikowRow)NewRow(); }
-            public void AddT_typy_czytelnikowRow(T_typy_czytelnikowRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_typy_czytelnikowRow(builder); }
         }
 
@@ -290,9 +248,7 @@ namespace PririMex.Biblioteka
         {
             internal T_typy_czytelnikowRow(DataRowBuilder rb) : base(rb) { }
 
-            public int typ_czytelnika_id { get { return Get<int>("typ_czytelnika_id"); } set { this["typ_czytelnika_id"] = value; } }
             public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
         public class T_typy_publikacjiDataTable : TypedTable<T_typy_publikacjiRow>
@@ -314,7 +270,6 @@ namespace PririMex.Biblioteka
 
             public int typ_publikacji_id { get { return Get<int>("typ_publikacji_id"); } set { this["typ_publikacji_id"] = value; } }
             public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public int pozycja { get { return Get<int>("pozycja"); } set { this["pozycja"] = value; } }
         }
 
         public class T_ukdDataTable : TypedTable<T_ukdRow>
@@ -327,7 +282,6 @@ namespace PririMex.Biblioteka
 
             public T_ukdRow FindByukd_id(int ukd_id) { return Find(ukd_id); }
             public T_ukdRow NewT_ukdRow() { return (T_ukdRow)NewRow(); }
-            public void AddT_ukdRow(T_ukdRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ukdRow(builder); }
 
             /// <summary>
@@ -367,8 +321,7 @@ namespace PririMex.Biblioteka
             public int ukd_pozycja { get { return Get<int>("ukd_pozycja"); } set { this["ukd_pozycja"] = value; } }
             public string ukd_symbol { get { return Str("ukd_symbol"); } set { Put("ukd_symbol", value); } }
             public string ukd_opis { get { return Str("ukd_opis"); } set { Put("ukd_opis", value); } }
-            public bool Isukd_parent_idNull() { return IsNull("ukd_parent_id"); } public void Setukd_parent_idNull() { this["ukd_parent_id"] = DBNull.Value; }
-            public bool Isukd_opisNull() { return IsNull("ukd_opis"); } public void Setukd_opisNull() { this["ukd_opis"] = DBNull.Value; }
+            public bool Isukd_parent_idNull() { return IsNull("ukd_parent_id"); }
         }
 
         public class T_usersDataTable : TypedTable<T_usersRow>
@@ -378,7 +331,6 @@ namespace PririMex.Biblioteka
                 Key("user_id", true); Col("ulogin", typeof(string)); Col("upass", typeof(string));
             }
 
-            public T_usersRow FindByuser_id(int user_id) { return Find(user_id); }
             public T_usersRow NewT_usersRow() { return (T_usersRow)NewRow(); }
             public void AddT_usersRow(T_usersRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_usersRow(builder); }
@@ -391,7 +343,7 @@ namespace PririMex.Biblioteka
             public int user_id { get { return Get<int>("user_id"); } set { this["user_id"] = value; } }
             public string ulogin { get { return Str("ulogin"); } set { Put("ulogin", value); } }
             public string upass { get { return Str("upass"); } set { Put("upass", value); } }
-            public bool IsupassNull() { return IsNull("upass"); } public void SetupassNull() { this["upass"] = DBNull.Value; }
+            public bool IsupassNull() { return IsNull("upass"); }
         }
 
         public class T_wypozyczeniaDataTable : TypedTable<T_wypozyczeniaRow>
@@ -403,7 +355,6 @@ namespace PririMex.Biblioteka
                 Col("przewidywana_data_zwrotu", typeof(DateTime)); Col("wypozyczajacy", typeof(string));
             }
 
-            public T_wypozyczeniaRow FindBywypozyczenie_id(int wypozyczenie_id) { return Find(wypozyczenie_id); }
             public T_wypozyczeniaRow NewT_wypozyczeniaRow() { return (T_wypozyczeniaRow)NewRow(); }
             public void AddT_wypozyczeniaRow(T_wypozyczeniaRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_wypozyczeniaRow(builder); }
@@ -413,14 +364,13 @@ namespace PririMex.Biblioteka
         {
             internal T_wypozyczeniaRow(DataRowBuilder rb) : base(rb) { }
 
-            public int wypozyczenie_id { get { return Get<int>("wypozyczenie_id"); } set { this["wypozyczenie_id"] = value; } }
             public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
             public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
             public DateTime data_wypozyczenia { get { return Get<DateTime>("data_wypozyczenia"); } set { this["data_wypozyczenia"] = value; } }
             public DateTime data_zwrotu { get { return Get<DateTime>("data_zwrotu"); } set { this["data_zwrotu"] = value; } }
             public DateTime przewidywana_data_zwrotu { get { return Get<DateTime>("przewidywana_data_zwrotu"); } set { this["przewidywana_data_zwrotu"] = value; } }
             public string wypozyczajacy { get { return Str("wypozyczajacy"); } set { Put("wypozyczajacy", value); } }
-            public bool Isdata_zwrotuNull() { return IsNull("data_zwrotu"); } public void Setdata_zwrotuNull() { this["data_zwrotu"] = DBNull.Value; }
+            public bool Isdata_zwrotuNull() { return IsNull("data_zwrotu"); }
         }
 
         public class V_wypozyczeniaDataTable : TypedTable<V_wypozyczeniaRow>
@@ -435,7 +385,6 @@ namespace PririMex.Biblioteka
                 Col("nr_inwentarzowy", typeof(int)); Col("czytelnik_id", typeof(int)); Col("adres_email", typeof(string));
             }
 
-            public V_wypozyczeniaRow FindBywypozyczenie_id(int wypozyczenie_id) { return Find(wypozyczenie_id); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_wypozyczeniaRow(builder); }
         }
 
@@ -443,26 +392,13 @@ namespace PririMex.Biblioteka
         {
             internal V_wypozyczeniaRow(DataRowBuilder rb) : base(rb) { }
 
-            public int wypozyczenie_id { get { return Get<int>("wypozyczenie_id"); } set { this["wypozyczenie_id"] = value; } }
             public string nazwisko { get { return Str("nazwisko"); } set { Put("nazwisko", value); } }
             public string imie { get { return Str("imie"); } set { Put("imie", value); } }
-            public string nr_czytelnika { get { return Str("nr_czytelnika"); } set { Put("nr_czytelnika", value); } }
-            public string sygnatura { get { return Str("sygnatura"); } set { Put("sygnatura", value); } }
-            public string autor { get { return Str("autor"); } set { Put("autor", value); } }
             public string tytul { get { return Str("tytul"); } set { Put("tytul", value); } }
-            public string tom { get { return Str("tom"); } set { Put("tom", value); } }
-            public DateTime data_wypozyczenia { get { return Get<DateTime>("data_wypozyczenia"); } set { this["data_wypozyczenia"] = value; } }
             public DateTime przewidywana_data_zwrotu { get { return Get<DateTime>("przewidywana_data_zwrotu"); } set { this["przewidywana_data_zwrotu"] = value; } }
-            public DateTime data_zwrotu { get { return Get<DateTime>("data_zwrotu"); } set { this["data_zwrotu"] = value; } }
             public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
-            public int nr_inwentarzowy { get { return Get<int>("nr_inwentarzowy"); } set { this["nr_inwentarzowy"] = value; } }
-            public bool IsautorNull() { return IsNull("autor"); } public void SetautorNull() { this["autor"] = DBNull.Value; }
-            public bool IstomNull() { return IsNull("tom"); } public void SettomNull() { this["tom"] = DBNull.Value; }
-            public bool Isdata_zwrotuNull() { return IsNull("data_zwrotu"); } public void Setdata_zwrotuNull() { this["data_zwrotu"] = DBNull.Value; }
-            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); } public void Setnr_inwentarzowyNull() { this["nr_inwentarzowy"] = DBNull.Value; }
-            public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
             public string adres_email { get { return Str("adres_email"); } set { Put("adres_email", value); } }
-            public bool Isadres_emailNull() { return IsNull("adres_email"); } public void Setadres_emailNull() { this["adres_email"] = DBNull.Value; }
+            public bool Isadres_emailNull() { return IsNull("adres_email"); }
         }
 
         public class V_ksiazkiDataTable : TypedTable<V_ksiazkiRow>
@@ -478,7 +414,6 @@ namespace PririMex.Biblioteka
                 Col("data_wprowadzenia", typeof(DateTime));
             }
 
-            public V_ksiazkiRow FindByksiazka_id(int ksiazka_id) { return Find(ksiazka_id); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_ksiazkiRow(builder); }
         }
 
@@ -493,28 +428,17 @@ namespace PririMex.Biblioteka
             public int rok_wydania { get { return Get<int>("rok_wydania"); } set { this["rok_wydania"] = value; } }
             public string tom { get { return Str("tom"); } set { Put("tom", value); } }
             public int stan_id { get { return Get<int>("stan_id"); } set { this["stan_id"] = value; } }
-            public int tematyka_id { get { return Get<int>("tematyka_id"); } set { this["tematyka_id"] = value; } }
             public int lokalizacja_id { get { return Get<int>("lokalizacja_id"); } set { this["lokalizacja_id"] = value; } }
             public int nr_inwentarzowy { get { return Get<int>("nr_inwentarzowy"); } set { this["nr_inwentarzowy"] = value; } }
-            public int typ_publikacji_id { get { return Get<int>("typ_publikacji_id"); } set { this["typ_publikacji_id"] = value; } }
-            public string LOpis { get { return Str("LOpis"); } set { Put("LOpis", value); } }
-            public string SOpis { get { return Str("SOpis"); } set { Put("SOpis", value); } }
-            public string TOpis { get { return Str("TOpis"); } set { Put("TOpis", value); } }
             public decimal wartosc { get { return Get<decimal>("wartosc"); } set { this["wartosc"] = value; } }
             public DateTime data_wprowadzenia { get { return Get<DateTime>("data_wprowadzenia"); } set { this["data_wprowadzenia"] = value; } }
-            public bool IsautorNull() { return IsNull("autor"); } public void SetautorNull() { this["autor"] = DBNull.Value; }
-            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); } public void Setrok_wydaniaNull() { this["rok_wydania"] = DBNull.Value; }
-            public bool IstomNull() { return IsNull("tom"); } public void SettomNull() { this["tom"] = DBNull.Value; }
-            public bool Isstan_idNull() { return IsNull("stan_id"); } public void Setstan_idNull() { this["stan_id"] = DBNull.Value; }
-            public bool Istematyka_idNull() { return IsNull("tematyka_id"); } public void Settematyka_idNull() { this["tematyka_id"] = DBNull.Value; }
-            public bool Islokalizacja_idNull() { return IsNull("lokalizacja_id"); } public void Setlokalizacja_idNull() { this["lokalizacja_id"] = DBNull.Value; }
-            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); } public void Setnr_inwentarzowyNull() { this["nr_inwentarzowy"] = DBNull.Value; }
-            public bool Istyp_publikacji_idNull() { return IsNull("typ_publikacji_id"); } public void Settyp_publikacji_idNull() { this["typ_publikacji_id"] = DBNull.Value; }
-            public bool IsLOpisNull() { return IsNull("LOpis"); } public void SetLOpisNull() { this["LOpis"] = DBNull.Value; }
-            public bool IsSOpisNull() { return IsNull("SOpis"); } public void SetSOpisNull() { this["SOpis"] = DBNull.Value; }
-            public bool IsTOpisNull() { return IsNull("TOpis"); } public void SetTOpisNull() { this["TOpis"] = DBNull.Value; }
-            public bool IswartoscNull() { return IsNull("wartosc"); } public void SetwartoscNull() { this["wartosc"] = DBNull.Value; }
-            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); } public void Setdata_wprowadzeniaNull() { this["data_wprowadzenia"] = DBNull.Value; }
+            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); }
+            public bool IstomNull() { return IsNull("tom"); }
+            public bool Isstan_idNull() { return IsNull("stan_id"); }
+            public bool Islokalizacja_idNull() { return IsNull("lokalizacja_id"); }
+            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); }
+            public bool IswartoscNull() { return IsNull("wartosc"); }
+            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); }
         }
 
         public class V_ksiazki_do_zwrotuDataTable : TypedTable<V_ksiazki_do_zwrotuRow>
@@ -531,10 +455,6 @@ namespace PririMex.Biblioteka
         public class V_ksiazki_do_zwrotuRow : TypedRow
         {
             internal V_ksiazki_do_zwrotuRow(DataRowBuilder rb) : base(rb) { }
-
-            public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
-            public int Wypozyczona { get { return Get<int>("Wypozyczona"); } set { this["Wypozyczona"] = value; } }
-            public bool IsWypozyczonaNull() { return IsNull("Wypozyczona"); } public void SetWypozyczonaNull() { this["Wypozyczona"] = DBNull.Value; }
         }
 
         public class V_ksiazki_przetrzymaneDataTable : TypedTable<V_ksiazki_przetrzymaneRow>
@@ -551,10 +471,6 @@ namespace PririMex.Biblioteka
         public class V_ksiazki_przetrzymaneRow : TypedRow
         {
             internal V_ksiazki_przetrzymaneRow(DataRowBuilder rb) : base(rb) { }
-
-            public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
-            public int Wypozyczona { get { return Get<int>("Wypozyczona"); } set { this["Wypozyczona"] = value; } }
-            public bool IsWypozyczonaNull() { return IsNull("Wypozyczona"); } public void SetWypozyczonaNull() { this["Wypozyczona"] = DBNull.Value; }
         }
 
         public class V_czytelnicyDataTable : TypedTable<V_czytelnicyRow>
@@ -567,7 +483,6 @@ namespace PririMex.Biblioteka
                 Col("aktywny", typeof(int));
             }
 
-            public V_czytelnicyRow FindByczytelnik_id(int czytelnik_id) { return Find(czytelnik_id); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_czytelnicyRow(builder); }
         }
 
@@ -577,18 +492,8 @@ namespace PririMex.Biblioteka
 
             public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
             public string nazwisko { get { return Str("nazwisko"); } set { Put("nazwisko", value); } }
-            public string imie { get { return Str("imie"); } set { Put("imie", value); } }
-            public string nr_dokumentu { get { return Str("nr_dokumentu"); } set { Put("nr_dokumentu", value); } }
-            public string pesel { get { return Str("pesel"); } set { Put("pesel", value); } }
-            public string nr_czytelnika { get { return Str("nr_czytelnika"); } set { Put("nr_czytelnika", value); } }
-            public string opis { get { return Str("opis"); } set { Put("opis", value); } }
-            public string adres { get { return Str("adres"); } set { Put("adres", value); } }
             public int aktywny { get { return Get<int>("aktywny"); } set { this["aktywny"] = value; } }
-            public bool Isnr_dokumentuNull() { return IsNull("nr_dokumentu"); } public void Setnr_dokumentuNull() { this["nr_dokumentu"] = DBNull.Value; }
-            public bool IspeselNull() { return IsNull("pesel"); } public void SetpeselNull() { this["pesel"] = DBNull.Value; }
-            public bool IsopisNull() { return IsNull("opis"); } public void SetopisNull() { this["opis"] = DBNull.Value; }
-            public bool IsadresNull() { return IsNull("adres"); } public void SetadresNull() { this["adres"] = DBNull.Value; }
-            public bool IsaktywnyNull() { return IsNull("aktywny"); } public void SetaktywnyNull() { this["aktywny"] = DBNull.Value; }
+            public bool IsaktywnyNull() { return IsNull("aktywny"); }
         }
 
         public class V_czytelnicy_z_wypozyczeniamiDataTable : TypedTable<V_czytelnicy_z_wypozyczeniamiRow>
@@ -605,10 +510,6 @@ namespace PririMex.Biblioteka
         public class V_czytelnicy_z_wypozyczeniamiRow : TypedRow
         {
             internal V_czytelnicy_z_wypozyczeniamiRow(DataRowBuilder rb) : base(rb) { }
-
-            public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
-            public int Wypozyczone { get { return Get<int>("Wypozyczone"); } set { this["Wypozyczone"] = value; } }
-            public bool IsWypozyczoneNull() { return IsNull("Wypozyczone"); } public void SetWypozyczoneNull() { this["Wypozyczone"] = DBNull.Value; }
         }
 
         public class V_czytelnicy_z_zaleglosciamiDataTable : TypedTable<V_czytelnicy_z_zaleglosciamiRow>
@@ -627,8 +528,6 @@ namespace PririMex.Biblioteka
             internal V_czytelnicy_z_zaleglosciamiRow(DataRowBuilder rb) : base(rb) { }
 
             public int czytelnik_id { get { return Get<int>("czytelnik_id"); } set { this["czytelnik_id"] = value; } }
-            public int Wypozyczone { get { return Get<int>("Wypozyczone"); } set { this["Wypozyczone"] = value; } }
-            public bool IsWypozyczoneNull() { return IsNull("Wypozyczone"); } public void SetWypozyczoneNull() { this["Wypozyczone"] = DBNull.Value; }
         }
 
         public class V_NajaktywniejsiCzytelnicyDataTable : TypedTable<V_NajaktywniejsiCzytelnicyRow>
@@ -639,7 +538,6 @@ namespace PririMex.Biblioteka
                 Col("LiczbaWypozyczen", typeof(int)); Col("nr_czytelnika", typeof(string));
             }
 
-            public V_NajaktywniejsiCzytelnicyRow FindByczytelnik_id(int czytelnik_id) { return Find(czytelnik_id); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_NajaktywniejsiCzytelnicyRow(builder); }
         }
 
@@ -651,78 +549,39 @@ namespace PririMex.Biblioteka
             public string nazwisko { get { return Str("nazwisko"); } set { Put("nazwisko", value); } }
             public string imie { get { return Str("imie"); } set { Put("imie", value); } }
             public int LiczbaWypozyczen { get { return Get<int>("LiczbaWypozyczen"); } set { this["LiczbaWypozyczen"] = value; } }
-            public string nr_czytelnika { get { return Str("nr_czytelnika"); } set { Put("nr_czytelnika", value); } }
-            public bool IsLiczbaWypozyczenNull() { return IsNull("LiczbaWypozyczen"); } public void SetLiczbaWypozyczenNull() { this["LiczbaWypozyczen"] = DBNull.Value; }
+            public bool IsLiczbaWypozyczenNull() { return IsNull("LiczbaWypozyczen"); }
         }
 
-        public class V_autorzyDataTable : TypedTable<V_autorzyRow>
+        public class V_autorzyDataTable : TypedTable<DataRow>
         {
             public V_autorzyDataTable() : base("V_autorzy")
             {
                 Col("autor", typeof(string));
             }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_autorzyRow(builder); }
         }
 
-        public class V_autorzyRow : TypedRow
-        {
-            internal V_autorzyRow(DataRowBuilder rb) : base(rb) { }
-
-            public string autor { get { return Str("autor"); } set { Put("autor", value); } }
-            public bool IsautorNull() { return IsNull("autor"); } public void SetautorNull() { this["autor"] = DBNull.Value; }
-        }
-
-        public class V_tytulyDataTable : TypedTable<V_tytulyRow>
+        public class V_tytulyDataTable : TypedTable<DataRow>
         {
             public V_tytulyDataTable() : base("V_tytuly")
             {
                 Col("tytul", typeof(string));
             }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_tytulyRow(builder); }
         }
 
-        public class V_tytulyRow : TypedRow
-        {
-            internal V_tytulyRow(DataRowBuilder rb) : base(rb) { }
-
-            public string tytul { get { return Str("tytul"); } set { Put("tytul", value); } }
-        }
-
-        public class V_wydawcyDataTable : TypedTable<V_wydawcyRow>
+        public class V_wydawcyDataTable : TypedTable<DataRow>
         {
             public V_wydawcyDataTable() : base("V_wydawcy")
             {
                 Col("wydawca", typeof(string));
             }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_wydawcyRow(builder); }
         }
 
-        public class V_wydawcyRow : TypedRow
-        {
-            internal V_wydawcyRow(DataRowBuilder rb) : base(rb) { }
-
-            public string wydawca { get { return Str("wydawca"); } set { Put("wydawca", value); } }
-            public bool IswydawcaNull() { return IsNull("wydawca"); } public void SetwydawcaNull() { this["wydawca"] = DBNull.Value; }
-        }
-
-        public class V_nazwiskaDataTable : TypedTable<V_nazwiskaRow>
+        public class V_nazwiskaDataTable : TypedTable<DataRow>
         {
             public V_nazwiskaDataTable() : base("V_nazwiska")
             {
                 Col("nazwisko", typeof(string));
             }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_nazwiskaRow(builder); }
-        }
-
-        public class V_nazwiskaRow : TypedRow
-        {
-            internal V_nazwiskaRow(DataRowBuilder rb) : base(rb) { }
-
-            public string nazwisko { get { return Str("nazwisko"); } set { Put("nazwisko", value); } }
         }
 
         public class Exp_NastepnyNumerDataTable : TypedTable<Exp_NastepnyNumerRow>
@@ -740,7 +599,7 @@ namespace PririMex.Biblioteka
             internal Exp_NastepnyNumerRow(DataRowBuilder rb) : base(rb) { }
 
             public int NR { get { return Get<int>("NR"); } set { this["NR"] = value; } }
-            public bool IsNRNull() { return IsNull("NR"); } public void SetNRNull() { this["NR"] = DBNull.Value; }
+            public bool IsNRNull() { return IsNull("NR"); }
         }
     }
 }

@@ -16,6 +16,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     public abstract class JetAdapter : Component
     {
         private OleDbConnection _connection;
+        private OleDbDataAdapter _adapter;
 
         internal OleDbConnection Connection
         {
@@ -27,6 +28,11 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
             }
         }
 
+        internal OleDbDataAdapter Adapter
+        {
+            get { return _adapter ?? (_adapter = new OleDbDataAdapter()); }
+        }
+
         internal OleDbCommand Command(string sql, params object[] values)
         {
             OleDbCommand cmd = new OleDbCommand(sql, Connection);
@@ -35,11 +41,18 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
             return cmd;
         }
 
+        /// <summary>Wypełnia tabelę (po wyczyszczeniu) wynikiem zapytania.</summary>
+        internal int FillWith(DataTable dataTable, string sql, params object[] values)
+        {
+            Adapter.SelectCommand = Command(sql, values);
+            dataTable.Clear();
+            return Adapter.Fill(dataTable);
+        }
+
         /// <summary>Pierwsza wartość wyniku zapytania; null, gdy brak wiersza albo NULL.</summary>
         internal object Scalar(string sql, params object[] values)
         {
-            bool open = Connection.State != ConnectionState.Open;
-            if (open) Connection.Open();
+            Connection.Open();
             try
             {
                 using (OleDbCommand cmd = Command(sql, values))
@@ -50,7 +63,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
             }
             finally
             {
-                if (open) Connection.Close();
+                Connection.Close();
             }
         }
 
@@ -106,51 +119,17 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
         }
     }
 
-    /// <summary>Adapter zapytania: wypełnia tabelę typowaną wynikiem SQL.</summary>
-    public abstract class JetQueryAdapter<TTable> : JetAdapter where TTable : DataTable
-    {
-        private OleDbDataAdapter _adapter;
-        private protected string FillSql;
-
-        private protected JetQueryAdapter(string fillSql)
-        {
-            FillSql = fillSql;
-            ClearBeforeFill = true;
-        }
-
-        public bool ClearBeforeFill { get; set; }
-
-        internal OleDbDataAdapter Adapter
-        {
-            get { return _adapter ?? (_adapter = new OleDbDataAdapter()); }
-        }
-
-        public virtual int Fill(TTable dataTable)
-        {
-            return FillWith(dataTable, FillSql);
-        }
-
-        internal int FillWith(DataTable dataTable, string sql, params object[] values)
-        {
-            Adapter.SelectCommand = Command(sql, values);
-            if (ClearBeforeFill)
-                dataTable.Clear();
-            return Adapter.Fill(dataTable);
-        }
-    }
-
     /// <summary>
     /// Adapter tabeli bazy: SELECT, INSERT, UPDATE i DELETE z nazwy, klucza i kolumn tabeli typowanej;
     /// UPDATE i DELETE po kluczu. Po wstawieniu wiersza nadany licznik (SELECT @@IDENTITY) wraca do wiersza.
     /// </summary>
-    public abstract class JetTableAdapter<TTable> : JetQueryAdapter<TTable> where TTable : DataTable, new()
+    public abstract class JetTableAdapter<TTable> : JetAdapter where TTable : DataTable, new()
     {
         private readonly string _table, _key, _select, _order;
         private readonly string[] _columns;
         private readonly bool _counter;
 
         private protected JetTableAdapter(string orderBy = null)
-            : base(null)
         {
             TTable schema = new TTable();
             _table = schema.TableName;
@@ -159,12 +138,16 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
             _columns = schema.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != _key).ToArray();
             _select = string.Format("SELECT `{0}`, `{1}` FROM `{2}`", _key, string.Join("`, `", _columns), _table);
             _order = orderBy == null ? "" : " ORDER BY " + orderBy;
-            FillSql = _select + _order;
             EnableIdentityRefresh = true;
         }
 
         /// <summary>Czy po wstawieniu wiersza odczytać nadany klucz (SELECT @@IDENTITY) do wiersza.</summary>
         public bool EnableIdentityRefresh { get; set; }
+
+        public virtual int Fill(TTable dataTable)
+        {
+            return FillWith(dataTable, _select + _order);
+        }
 
         /// <summary>Wypełnia tabelę wierszami spełniającymi warunek (SQL Jet z "?").</summary>
         internal int FillWhere(TTable dataTable, string where, params object[] values)
@@ -336,14 +319,12 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Wypożyczenia z danymi czytelnika i tomu.</summary>
-    public class V_wypozyczeniaTableAdapter : JetQueryAdapter<BDataSet.V_wypozyczeniaDataTable>
+    public class V_wypozyczeniaTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT w.wypozyczenie_id, c.nazwisko, c.imie, c.nr_czytelnika, k.sygnatura, k.autor, k.tytul, k.tom, " +
             "w.data_wypozyczenia, w.przewidywana_data_zwrotu, w.data_zwrotu, w.ksiazka_id, k.nr_inwentarzowy, w.czytelnik_id, c.adres_email " +
             "FROM (T_wypozyczenia AS w INNER JOIN T_czytelnicy AS c ON w.czytelnik_id = c.czytelnik_id) " +
             "INNER JOIN T_ksiazki AS k ON w.ksiazka_id = k.ksiazka_id";
-
-        public V_wypozyczeniaTableAdapter() : base(Sql + " ORDER BY w.data_wypozyczenia") { }
 
         public virtual int FillByHistoriaCzytelnika(BDataSet.V_wypozyczeniaDataTable dataTable, int czytelnik_id)
         {
@@ -364,15 +345,13 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Tomy z opisami lokalizacji (LOpis), stanu (SOpis) i tematyki (TOpis).</summary>
-    public class V_ksiazkiTableAdapter : JetQueryAdapter<BDataSet.V_ksiazkiDataTable>
+    public class V_ksiazkiTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT k.ksiazka_id, k.sygnatura, k.autor, k.tytul, k.rok_wydania, k.tom, k.stan_id, k.tematyka_id, " +
             "k.lokalizacja_id, k.nr_inwentarzowy, k.typ_publikacji_id, l.opis AS LOpis, s.opis AS SOpis, t.opis AS TOpis, " +
             "k.wartosc, k.data_wprowadzenia " +
             "FROM ((T_ksiazki AS k LEFT JOIN T_lokalizacje AS l ON k.lokalizacja_id = l.lokalizacja_id) " +
             "LEFT JOIN T_stany AS s ON k.stan_id = s.stan_id) LEFT JOIN T_tematyki AS t ON k.tematyka_id = t.tematyka_id";
-
-        public V_ksiazkiTableAdapter() : base(Sql) { }
 
         public virtual int FillByNrInwNieWycofana(BDataSet.V_ksiazkiDataTable dataTable, int nr_inwentarzowy)
         {
@@ -410,14 +389,12 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Tomy wypożyczone i niezwrócone (bez wycofanych), z liczbą otwartych wypożyczeń.</summary>
-    public class V_ksiazki_do_zwrotuTableAdapter : JetQueryAdapter<BDataSet.V_ksiazki_do_zwrotuDataTable>
+    public class V_ksiazki_do_zwrotuTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT k.ksiazka_id, COUNT(w.wypozyczenie_id) AS Wypozyczona " +
             "FROM T_ksiazki AS k INNER JOIN T_wypozyczenia AS w ON k.ksiazka_id = w.ksiazka_id " +
             "WHERE w.data_zwrotu IS NULL AND " + NieWycofana;
         private const string Group = " GROUP BY k.ksiazka_id";
-
-        public V_ksiazki_do_zwrotuTableAdapter() : base(Sql + Group) { }
 
         public virtual int FillByNrInwNieWycofana(BDataSet.V_ksiazki_do_zwrotuDataTable dataTable, int nr_inwentarzowy)
         {
@@ -434,19 +411,12 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Tomy niezwrócone po dniu przewidywanego zwrotu (bez wycofanych).</summary>
-    public class V_ksiazki_przetrzymaneTableAdapter : JetQueryAdapter<BDataSet.V_ksiazki_przetrzymaneDataTable>
+    public class V_ksiazki_przetrzymaneTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT k.ksiazka_id, COUNT(w.wypozyczenie_id) AS Wypozyczona " +
             "FROM T_ksiazki AS k INNER JOIN T_wypozyczenia AS w ON k.ksiazka_id = w.ksiazka_id " +
             "WHERE w.data_zwrotu IS NULL AND w.przewidywana_data_zwrotu < ? AND " + NieWycofana;
         private const string Group = " GROUP BY k.ksiazka_id";
-
-        public V_ksiazki_przetrzymaneTableAdapter() : base(Sql + Group) { }
-
-        public override int Fill(BDataSet.V_ksiazki_przetrzymaneDataTable dataTable)
-        {
-            return FillWith(dataTable, Sql + Group, DateTime.Today);
-        }
 
         public virtual int FillByNrInwNieWycofana(BDataSet.V_ksiazki_przetrzymaneDataTable dataTable, int nr_inwentarzowy)
         {
@@ -463,19 +433,12 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Czytelnicy z opisem typu i adresem (ulica, miasto).</summary>
-    public class V_czytelnicyTableAdapter : JetQueryAdapter<BDataSet.V_czytelnicyDataTable>
+    public class V_czytelnicyTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT c.czytelnik_id, c.nazwisko, c.imie, c.nr_dokumentu, c.pesel, c.nr_czytelnika, t.opis, " +
             "c.adres_ulica AS adres, c.adres_miasto, c.aktywny " +
             "FROM T_czytelnicy AS c LEFT JOIN T_typy_czytelnikow AS t ON c.typ_czytelnika_id = t.typ_czytelnika_id";
         private const string Order = " ORDER BY c.nazwisko, c.imie";
-
-        public V_czytelnicyTableAdapter() : base(Sql + Order) { }
-
-        public override int Fill(BDataSet.V_czytelnicyDataTable dataTable)
-        {
-            return FillAdres(dataTable, FillSql);
-        }
 
         /// <summary>Aktywni czytelnicy wg wzorców LIKE; typ null = każdy typ.</summary>
         public virtual int FillBy(BDataSet.V_czytelnicyDataTable dataTable, string nazwisko, string imie, string nr_czytelnika,
@@ -499,7 +462,6 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
         {
             int count = FillWith(dataTable, sql, values);
             DataColumn miasto = dataTable.Columns["adres_miasto"];
-            if (miasto == null) return count;
             foreach (DataRow row in dataTable.Rows)
                 row["adres"] = string.Join(", ", new[] { row["adres"] as string, row[miasto] as string }.Where(s => !string.IsNullOrEmpty(s)));
             dataTable.Columns.Remove(miasto);
@@ -509,13 +471,11 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Czytelnicy z niezwróconymi wypożyczeniami (Wypozyczone = ich liczba).</summary>
-    public class V_czytelnicy_z_wypozyczeniamiTableAdapter : JetQueryAdapter<BDataSet.V_czytelnicy_z_wypozyczeniamiDataTable>
+    public class V_czytelnicy_z_wypozyczeniamiTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT c.czytelnik_id, COUNT(w.wypozyczenie_id) AS Wypozyczone " +
             "FROM T_czytelnicy AS c INNER JOIN T_wypozyczenia AS w ON c.czytelnik_id = w.czytelnik_id WHERE w.data_zwrotu IS NULL";
         private const string Group = " GROUP BY c.czytelnik_id";
-
-        public V_czytelnicy_z_wypozyczeniamiTableAdapter() : base(Sql + Group) { }
 
         public virtual int FillByNieZwrocone(BDataSet.V_czytelnicy_z_wypozyczeniamiDataTable dataTable, string nazwisko, string imie,
             string nr_czytelnika, string pesel, string nr_dokumentu)
@@ -527,19 +487,12 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Czytelnicy z wypożyczeniami niezwróconymi po dniu przewidywanego zwrotu.</summary>
-    public class V_czytelnicy_z_zaleglosciamiTableAdapter : JetQueryAdapter<BDataSet.V_czytelnicy_z_zaleglosciamiDataTable>
+    public class V_czytelnicy_z_zaleglosciamiTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT c.czytelnik_id, COUNT(w.wypozyczenie_id) AS Wypozyczone " +
             "FROM T_czytelnicy AS c INNER JOIN T_wypozyczenia AS w ON c.czytelnik_id = w.czytelnik_id " +
             "WHERE w.data_zwrotu IS NULL AND w.przewidywana_data_zwrotu < ?";
         private const string Group = " GROUP BY c.czytelnik_id";
-
-        public V_czytelnicy_z_zaleglosciamiTableAdapter() : base(Sql + Group) { }
-
-        public override int Fill(BDataSet.V_czytelnicy_z_zaleglosciamiDataTable dataTable)
-        {
-            return FillWith(dataTable, FillSql, DateTime.Today);
-        }
 
         public virtual int FillByPrzetrzymane(BDataSet.V_czytelnicy_z_zaleglosciamiDataTable dataTable, string nazwisko, string imie,
             string nr_czytelnika, string pesel, string nr_dokumentu)
@@ -551,13 +504,11 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
     }
 
     /// <summary>Czytelnicy wg liczby wypożyczeń, od największej.</summary>
-    public class V_NajaktywniejsiCzytelnicyTableAdapter : JetQueryAdapter<BDataSet.V_NajaktywniejsiCzytelnicyDataTable>
+    public class V_NajaktywniejsiCzytelnicyTableAdapter : JetAdapter
     {
         private const string Sql = "SELECT c.czytelnik_id, c.nazwisko, c.imie, COUNT(w.wypozyczenie_id) AS LiczbaWypozyczen, c.nr_czytelnika " +
             "FROM T_czytelnicy AS c INNER JOIN T_wypozyczenia AS w ON c.czytelnik_id = w.czytelnik_id";
         private const string Group = " GROUP BY c.czytelnik_id, c.nazwisko, c.imie, c.nr_czytelnika ORDER BY COUNT(w.wypozyczenie_id) DESC";
-
-        public V_NajaktywniejsiCzytelnicyTableAdapter() : base(Sql + Group) { }
 
         /// <summary>Liczy wypożyczenia od podanej daty.</summary>
         public virtual int Fill(BDataSet.V_NajaktywniejsiCzytelnicyDataTable dataTable, DateTime odKiedy)
@@ -566,30 +517,45 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
         }
     }
 
-    public class V_autorzyTableAdapter : JetQueryAdapter<BDataSet.V_autorzyDataTable>
+    public class V_autorzyTableAdapter : JetAdapter
     {
-        public V_autorzyTableAdapter() : base("SELECT DISTINCT autor FROM T_ksiazki WHERE autor IS NOT NULL ORDER BY autor") { }
+        public virtual int Fill(BDataSet.V_autorzyDataTable dataTable)
+        {
+            return FillWith(dataTable, "SELECT DISTINCT autor FROM T_ksiazki WHERE autor IS NOT NULL ORDER BY autor");
+        }
     }
 
-    public class V_tytulyTableAdapter : JetQueryAdapter<BDataSet.V_tytulyDataTable>
+    public class V_tytulyTableAdapter : JetAdapter
     {
-        public V_tytulyTableAdapter() : base("SELECT DISTINCT tytul FROM T_ksiazki WHERE tytul IS NOT NULL ORDER BY tytul") { }
+        public virtual int Fill(BDataSet.V_tytulyDataTable dataTable)
+        {
+            return FillWith(dataTable, "SELECT DISTINCT tytul FROM T_ksiazki WHERE tytul IS NOT NULL ORDER BY tytul");
+        }
     }
 
-    public class V_wydawcyTableAdapter : JetQueryAdapter<BDataSet.V_wydawcyDataTable>
+    public class V_wydawcyTableAdapter : JetAdapter
     {
-        public V_wydawcyTableAdapter() : base("SELECT DISTINCT wydawca FROM T_ksiazki WHERE wydawca IS NOT NULL ORDER BY wydawca") { }
+        public virtual int Fill(BDataSet.V_wydawcyDataTable dataTable)
+        {
+            return FillWith(dataTable, "SELECT DISTINCT wydawca FROM T_ksiazki WHERE wydawca IS NOT NULL ORDER BY wydawca");
+        }
     }
 
-    public class V_nazwiskaTableAdapter : JetQueryAdapter<BDataSet.V_nazwiskaDataTable>
+    public class V_nazwiskaTableAdapter : JetAdapter
     {
-        public V_nazwiskaTableAdapter() : base("SELECT DISTINCT nazwisko FROM T_czytelnicy WHERE nazwisko IS NOT NULL ORDER BY nazwisko") { }
+        public virtual int Fill(BDataSet.V_nazwiskaDataTable dataTable)
+        {
+            return FillWith(dataTable, "SELECT DISTINCT nazwisko FROM T_czytelnicy WHERE nazwisko IS NOT NULL ORDER BY nazwisko");
+        }
     }
 
     /// <summary>Następny wolny numer inwentarzowy (NR; NULL, gdy brak numerów).</summary>
-    public class Exp_NastepnyNumerTableAdapter : JetQueryAdapter<BDataSet.Exp_NastepnyNumerDataTable>
+    public class Exp_NastepnyNumerTableAdapter : JetAdapter
     {
-        public Exp_NastepnyNumerTableAdapter() : base("SELECT MAX(nr_inwentarzowy) + 1 AS NR FROM T_ksiazki") { }
+        public virtual int Fill(BDataSet.Exp_NastepnyNumerDataTable dataTable)
+        {
+            return FillWith(dataTable, "SELECT MAX(nr_inwentarzowy) + 1 AS NR FROM T_ksiazki");
+        }
     }
 
     /// <summary>Zapytania skalarne: liczby, sumy i sprawdzenie użycia pozycji słownika.</summary>
@@ -636,8 +602,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
         public virtual short? MaxNumerUbytku()
         {
             DataTable numery = new DataTable();
-            using (OleDbDataAdapter adapter = new OleDbDataAdapter(Command("SELECT nr_ubytku FROM T_ksiazki WHERE nr_ubytku IS NOT NULL")))
-                adapter.Fill(numery);
+            FillWith(numery, "SELECT nr_ubytku FROM T_ksiazki WHERE nr_ubytku IS NOT NULL");
             short? max = null;
             foreach (DataRow row in numery.Rows)
             {
@@ -688,16 +653,19 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
             return Liczba("SELECT COUNT(*) FROM T_czytelnicy WHERE aktywny <> ?", 1);
         }
 
-        /// <summary>Wartość niewycofanych tomów wydanych przed 1994 r.</summary>
+        /// <summary>
+        /// Wartość niewycofanych tomów wprowadzonych do 31.12.1994 r., w starych złotych (jak w
+        /// HTMLReports: data_wprowadzenia rozstrzyga o jednostce wartości; tomy bez daty pomija).
+        /// </summary>
         public virtual decimal? WartoscKsiegozbioruPrzed1994()
         {
-            return Suma("SELECT SUM(k.wartosc) FROM T_ksiazki AS k WHERE k.rok_wydania < ? AND " + NieWycofana, 1994);
+            return Suma("SELECT SUM(k.wartosc) FROM T_ksiazki AS k WHERE k.data_wprowadzenia < ? AND " + NieWycofana, new DateTime(1995, 1, 1));
         }
 
-        /// <summary>Wartość niewycofanych tomów wydanych w 1994 r. i później (lub bez roku).</summary>
+        /// <summary>Wartość niewycofanych tomów wprowadzonych od 1.01.1995 r.</summary>
         public virtual decimal? WartoscKsiegozbioruPo1994()
         {
-            return Suma("SELECT SUM(k.wartosc) FROM T_ksiazki AS k WHERE (k.rok_wydania IS NULL OR k.rok_wydania >= ?) AND " + NieWycofana, 1994);
+            return Suma("SELECT SUM(k.wartosc) FROM T_ksiazki AS k WHERE k.data_wprowadzenia >= ? AND " + NieWycofana, new DateTime(1995, 1, 1));
         }
     }
 }

@@ -28,7 +28,6 @@ namespace PririMex.Biblioteka
                 Col("data_zakonczenia", typeof(DateTime)); Col("uwagi", typeof(string));
             }
 
-            public T_skontraRow FindByskontrum_id(int skontrum_id) { return Find(skontrum_id); }
             public T_skontraRow NewT_skontraRow() { return (T_skontraRow)NewRow(); }
             public void AddT_skontraRow(T_skontraRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_skontraRow(builder); }
@@ -42,8 +41,7 @@ namespace PririMex.Biblioteka
             public DateTime data_rozpoczecia { get { return Get<DateTime>("data_rozpoczecia"); } set { this["data_rozpoczecia"] = value; } }
             public DateTime data_zakonczenia { get { return Get<DateTime>("data_zakonczenia"); } set { this["data_zakonczenia"] = value; } }
             public string uwagi { get { return Str("uwagi"); } set { Put("uwagi", value); } }
-            public bool Isdata_zakonczeniaNull() { return IsNull("data_zakonczenia"); } public void Setdata_zakonczeniaNull() { this["data_zakonczenia"] = DBNull.Value; }
-            public bool IsuwagiNull() { return IsNull("uwagi"); } public void SetuwagiNull() { this["uwagi"] = DBNull.Value; }
+            public bool Isdata_zakonczeniaNull() { return IsNull("data_zakonczenia"); }
         }
 
         public class T_pozycje_skontrumDataTable : TypedTable<T_pozycje_skontrumRow>
@@ -55,7 +53,6 @@ namespace PririMex.Biblioteka
                 Col("typ_braku", typeof(int)); Col("lokalizacja", typeof(int)); Col("wartosc", typeof(decimal));
             }
 
-            public T_pozycje_skontrumRow FindBypozycja_skontrum_id(int pozycja_skontrum_id) { return Find(pozycja_skontrum_id); }
             public T_pozycje_skontrumRow NewT_pozycje_skontrumRow() { return (T_pozycje_skontrumRow)NewRow(); }
             public void AddT_pozycje_skontrumRow(T_pozycje_skontrumRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_pozycje_skontrumRow(builder); }
@@ -65,18 +62,14 @@ namespace PririMex.Biblioteka
         {
             internal T_pozycje_skontrumRow(DataRowBuilder rb) : base(rb) { }
 
-            public int pozycja_skontrum_id { get { return Get<int>("pozycja_skontrum_id"); } set { this["pozycja_skontrum_id"] = value; } }
             public int skontrum_id { get { return Get<int>("skontrum_id"); } set { this["skontrum_id"] = value; } }
             public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
             public int status { get { return Get<int>("status"); } set { this["status"] = value; } }
-            public string uwagi { get { return Str("uwagi"); } set { Put("uwagi", value); } }
             public int typ_braku { get { return Get<int>("typ_braku"); } set { this["typ_braku"] = value; } }
             public int lokalizacja { get { return Get<int>("lokalizacja"); } set { this["lokalizacja"] = value; } }
             public decimal wartosc { get { return Get<decimal>("wartosc"); } set { this["wartosc"] = value; } }
-            public bool IsuwagiNull() { return IsNull("uwagi"); } public void SetuwagiNull() { this["uwagi"] = DBNull.Value; }
-            public bool Istyp_brakuNull() { return IsNull("typ_braku"); } public void Settyp_brakuNull() { this["typ_braku"] = DBNull.Value; }
-            public bool IslokalizacjaNull() { return IsNull("lokalizacja"); } public void SetlokalizacjaNull() { this["lokalizacja"] = DBNull.Value; }
-            public bool IswartoscNull() { return IsNull("wartosc"); } public void SetwartoscNull() { this["wartosc"] = DBNull.Value; }
+            public bool Istyp_brakuNull() { return IsNull("typ_braku"); }
+            public bool IslokalizacjaNull() { return IsNull("lokalizacja"); }
         }
 
         public class T_ksiazkiDataTable : TypedTable<T_ksiazkiRow>
@@ -90,8 +83,6 @@ namespace PririMex.Biblioteka
             }
 
             public T_ksiazkiRow FindByksiazka_id(int ksiazka_id) { return Find(ksiazka_id); }
-            public T_ksiazkiRow NewT_ksiazkiRow() { return (T_ksiazkiRow)NewRow(); }
-            public void AddT_ksiazkiRow(T_ksiazkiRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ksiazkiRow(builder); }
         }
 
@@ -99,7 +90,6 @@ namespace PririMex.Biblioteka
         {
             internal T_ksiazkiRow(DataRowBuilder rb) : base(rb) { }
 
-            public int ksiazka_id { get { return Get<int>("ksiazka_id"); } set { this["ksiazka_id"] = value; } }
             public string sygnatura { get { return Str("sygnatura"); } set { Put("sygnatura", value); } }
             public string autor { get { return Str("autor"); } set { Put("autor", value); } }
             public string tytul { get { return Str("tytul"); } set { Put("tytul", value); } }
@@ -108,12 +98,11 @@ namespace PririMex.Biblioteka
             public int nr_inwentarzowy { get { return Get<int>("nr_inwentarzowy"); } set { this["nr_inwentarzowy"] = value; } }
             public decimal wartosc { get { return Get<decimal>("wartosc"); } set { this["wartosc"] = value; } }
             public DateTime data_wprowadzenia { get { return Get<DateTime>("data_wprowadzenia"); } set { this["data_wprowadzenia"] = value; } }
-            public bool IsautorNull() { return IsNull("autor"); } public void SetautorNull() { this["autor"] = DBNull.Value; }
-            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); } public void Setrok_wydaniaNull() { this["rok_wydania"] = DBNull.Value; }
-            public bool IstomNull() { return IsNull("tom"); } public void SettomNull() { this["tom"] = DBNull.Value; }
-            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); } public void Setnr_inwentarzowyNull() { this["nr_inwentarzowy"] = DBNull.Value; }
-            public bool IswartoscNull() { return IsNull("wartosc"); } public void SetwartoscNull() { this["wartosc"] = DBNull.Value; }
-            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); } public void Setdata_wprowadzeniaNull() { this["data_wprowadzenia"] = DBNull.Value; }
+            public bool Isrok_wydaniaNull() { return IsNull("rok_wydania"); }
+            public bool IstomNull() { return IsNull("tom"); }
+            public bool Isnr_inwentarzowyNull() { return IsNull("nr_inwentarzowy"); }
+            public bool IswartoscNull() { return IsNull("wartosc"); }
+            public bool Isdata_wprowadzeniaNull() { return IsNull("data_wprowadzenia"); }
         }
     }
 }

@@ -17,7 +17,7 @@ internal partial class GlobalDBDataSet : global::System.Data.DataSet {
     public partial class T_publikacjeDataTable : global::System.Data.DataTable {
 
         public T_publikacjeDataTable() : base("T_publikacje") {
-            this.N_isbnColumn = this.Columns.Add("N_isbn", typeof(string));
+            this.Columns.Add("N_isbn", typeof(string));
             this.N_autorColumn = this.Columns.Add("N_autor", typeof(string));
             this.N_tytulColumn = this.Columns.Add("N_tytul", typeof(string));
             this.N_wydawcaColumn = this.Columns.Add("N_wydawca", typeof(string));
@@ -25,7 +25,6 @@ internal partial class GlobalDBDataSet : global::System.Data.DataSet {
             this.N_rok_wydaniaColumn = this.Columns.Add("N_rok_wydania", typeof(string));
         }
 
-        public global::System.Data.DataColumn N_isbnColumn { get; private set; }
         public global::System.Data.DataColumn N_autorColumn { get; private set; }
         public global::System.Data.DataColumn N_tytulColumn { get; private set; }
         public global::System.Data.DataColumn N_wydawcaColumn { get; private set; }
@@ -55,11 +54,6 @@ internal partial class GlobalDBDataSet : global::System.Data.DataSet {
 
         internal T_publikacjeRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             this.tableT_publikacje = ((T_publikacjeDataTable)(this.Table));
-        }
-
-        public string N_isbn {
-            get { return ((string)(this[this.tableT_publikacje.N_isbnColumn])); }
-            set { this[this.tableT_publikacje.N_isbnColumn] = value; }
         }
 
         public string N_autor {
@@ -107,7 +101,7 @@ namespace GlobalDB.GlobalDBDataSetTableAdapters {
         }
 
         public int FillByLikeISBN(GlobalDBDataSet.T_publikacjeDataTable dataTable, string isbn) {
-            return this.Fill(dataTable, SelectText + " WHERE N_isbn LIKE '%' || ?", isbn);
+            return this.Fill(dataTable, SelectText + " WHERE N_isbn LIKE ?", isbn);
         }
 
         private int Fill(GlobalDBDataSet.T_publikacjeDataTable dataTable, string commandText, string isbn) {

@@ -22,8 +22,8 @@ namespace PririMex.Biblioteka
             Dodaj("Woluminy wycofane", bc.UstalCalkowitaLiczbaKsiazekWycofanychn().ToString());
             Dodaj("Ostatni numer ubytku", nrUbytku < 0 ? "brak" : nrUbytku.ToString());
             // Wartości sprzed denominacji i po niej nie są sumowane.
-            Dodaj("Wartość księgozbioru (wydania przed 1994 r.)", bc.UstalWartoscKsiegozbioruPrzed1994().ToString("N2"));
-            Dodaj("Wartość księgozbioru (wydania od 1994 r.)", bc.UstalWartoscKsiegozbioruPo1994().ToString("N2"));
+            Dodaj("Wartość księgozbioru (wprowadzone do 1994 r.)", bc.UstalWartoscKsiegozbioruPrzed1994().ToString("N2"));
+            Dodaj("Wartość księgozbioru (wprowadzone od 1995 r.)", bc.UstalWartoscKsiegozbioruPo1994().ToString("N2"));
             Dodaj("Liczba czytelników", bc.UstalCalkowitaLiczbaCzytelnikow().ToString());
             Dodaj("Czytelnicy nieaktywni", bc.UstalLiczbaCzytelnikowNieaktywnych().ToString());
             Dodaj("Wypożyczenia (od początku)", bc.UstalCalkowitaLiczbaWypozyczen().ToString());

@@ -3,8 +3,8 @@ using System.Data;
 
 namespace SQLiteDataAccess {
     // The parts of SQLiteDataSet that the other files call but do not hold: the constructor, the
-    // table properties and the typed tables. The typed tables are in their plainest form: columns,
-    // Count and the indexer.
+    // table properties and the typed tables. The typed tables are in their plainest form: the
+    // columns and the row type.
     public partial class SQLiteDataSet : global::System.Data.DataSet {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21,9 +21,6 @@ namespace SQLiteDataAccess {
         public T_ksiazkiDataTable T_ksiazki { get { return this.tableT_ksiazki; } }
         public T_ukdDataTable T_ukd { get { return this.tableT_ukd; } }
         public T_usersDataTable T_users { get { return this.tableT_users; } }
-        public T_ustawieniaDataTable T_ustawienia { get { return this.tableT_ustawienia; } }
-        public QueriesDataTable Queries { get { return this.tableQueries; } }
-        public T_rezerwacjeDataTable T_rezerwacje { get { return this.tableT_rezerwacje; } }
         public T_typy_czytelnikowDataTable T_typy_czytelnikow { get { return this.tableT_typy_czytelnikow; } }
         public T_wypozyczeniaDataTable T_wypozyczenia { get { return this.tableT_wypozyczenia; } }
         public T_lokalizacjeDataTable T_lokalizacje { get { return this.tableT_lokalizacje; } }
@@ -33,24 +30,10 @@ namespace SQLiteDataAccess {
         public T_powody_ubytkowaniaDataTable T_powody_ubytkowania { get { return this.tableT_powody_ubytkowania; } }
         public T_skontraDataTable T_skontra { get { return this.tableT_skontra; } }
         public T_pozycje_skontrumDataTable T_pozycje_skontrum { get { return this.tableT_pozycje_skontrum; } }
-        public V_wypozyczeniaDataTable V_wypozyczenia { get { return this.tableV_wypozyczenia; } }
-        public V_ksiazkiDataTable V_ksiazki { get { return this.tableV_ksiazki; } }
-        public V_ksiazki_do_zwrotuDataTable V_ksiazki_do_zwrotu { get { return this.tableV_ksiazki_do_zwrotu; } }
-        public V_ksiazki_przetrzymaneDataTable V_ksiazki_przetrzymane { get { return this.tableV_ksiazki_przetrzymane; } }
-        public V_czytelnicyDataTable V_czytelnicy { get { return this.tableV_czytelnicy; } }
-        public V_czytelnicy_z_wypozyczeniamiDataTable V_czytelnicy_z_wypozyczeniami { get { return this.tableV_czytelnicy_z_wypozyczeniami; } }
-        public V_czytelnicy_z_zaleglosciamiDataTable V_czytelnicy_z_zaleglosciami { get { return this.tableV_czytelnicy_z_zaleglosciami; } }
-        public V_czytelnicy_najaktywniejsiDataTable V_czytelnicy_najaktywniejsi { get { return this.tableV_czytelnicy_najaktywniejsi; } }
-        public V_wydawcyDataTable V_wydawcy { get { return this.tableV_wydawcy; } }
-        public V_tytulyDataTable V_tytuly { get { return this.tableV_tytuly; } }
-        public V_autorzyDataTable V_autorzy { get { return this.tableV_autorzy; } }
-        public V_sygnaturyDataTable V_sygnatury { get { return this.tableV_sygnatury; } }
-        public V_nazwiskaDataTable V_nazwiska { get { return this.tableV_nazwiska; } }
-        public T_imgDataTable T_img { get { return this.tableT_img; } }
 
         /// <summary>
         /// What the typed tables share: the columns are made from the name and type pairs each
-        /// table gives, and the rows are read through Count and the typed indexer.
+        /// table gives.
         /// </summary>
         public abstract class TypedTable<TRow> : DataTable where TRow : DataRow {
             protected TypedTable(string tableName, params object[] columns) {
@@ -65,10 +48,6 @@ namespace SQLiteDataAccess {
                 this.TableName = table.TableName;
                 this.Namespace = table.Namespace;
             }
-
-            public int Count { get { return this.Rows.Count; } }
-
-            public TRow this[int index] { get { return (TRow)this.Rows[index]; } }
 
             // The column properties find their columns by name, so there is nothing to look up again.
             internal void InitVars() { }
@@ -97,59 +76,18 @@ namespace SQLiteDataAccess {
                 this.TableName = table.TableName;
                 this.Namespace = table.Namespace;
             }
-
-            public int Count { get { return this.Rows.Count; } }
-            public T_imgRow this[int index] { get { return (T_imgRow)this.Rows[index]; } }
-            public DataColumn imageColumn { get { return this.columnimage; } }
-            public DataColumn text1Column { get { return this.columntext1; } }
-            public DataColumn image2Column { get { return this.columnimage2; } }
         }
 
         public class T_imgRow : DataRow {
-            private T_imgDataTable tableT_img;
-
-            internal T_imgRow(DataRowBuilder rb) : base(rb) {
-                this.tableT_img = (T_imgDataTable)this.Table;
-            }
-
-            public byte[] image {
-                get { return (byte[])this[this.tableT_img.imageColumn]; }
-                set { this[this.tableT_img.imageColumn] = value; }
-            }
-
-            public string text1 {
-                get { return (string)this[this.tableT_img.text1Column]; }
-                set { this[this.tableT_img.text1Column] = value; }
-            }
-
-            public byte[] image2 {
-                get { return (byte[])this[this.tableT_img.image2Column]; }
-                set { this[this.tableT_img.image2Column] = value; }
-            }
+            internal T_imgRow(DataRowBuilder rb) : base(rb) { }
         }
 
         public class T_imgRowChangeEvent : EventArgs {
-            private T_imgRow eventRow;
-            private DataRowAction eventAction;
-
-            public T_imgRowChangeEvent(T_imgRow row, DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public T_imgRow Row { get { return this.eventRow; } }
-            public DataRowAction Action { get { return this.eventAction; } }
+            public T_imgRowChangeEvent(T_imgRow row, DataRowAction action) { }
         }
 
         public partial class V_sygnaturyRow {
-            internal V_sygnaturyRow(DataRowBuilder rb) : base(rb) {
-                this.tableV_sygnatury = (V_sygnaturyDataTable)this.Table;
-            }
-
-            public string sygnatura {
-                get { return (string)this[this.tableV_sygnatury.sygnaturaColumn]; }
-                set { this[this.tableV_sygnatury.sygnaturaColumn] = value; }
-            }
+            internal V_sygnaturyRow(DataRowBuilder rb) : base(rb) { }
         }
 
         public partial class T_czytelnicyDataTable : TypedTable<T_czytelnicyRow> {
@@ -549,14 +487,12 @@ namespace SQLiteDataAccess {
         public partial class V_sygnaturyDataTable : TypedTable<V_sygnaturyRow> {
             public V_sygnaturyDataTable() : base("V_sygnatury", "sygnatura", typeof(string)) { }
             internal V_sygnaturyDataTable(DataTable table) : base(table) { }
-            public DataColumn sygnaturaColumn { get { return this.Columns["sygnatura"]; } }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new V_sygnaturyRow(builder); }
         }
 
         public partial class V_nazwiskaDataTable : TypedTable<DataRow> {
             public V_nazwiskaDataTable() : base("V_nazwiska", "nazwisko", typeof(string)) { }
             internal V_nazwiskaDataTable(DataTable table) : base(table) { }
-            public DataColumn nazwiskoColumn { get { return this.Columns["nazwisko"]; } }
         }
     }
 }

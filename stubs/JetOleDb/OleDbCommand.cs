@@ -20,7 +20,6 @@ namespace System.Data.OleDb
         public OleDbCommand() { }
         public OleDbCommand(string cmdText) { CommandText = cmdText; }
         public OleDbCommand(string cmdText, OleDbConnection connection) { CommandText = cmdText; this.connection = connection; }
-        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction) : this(cmdText, connection) { Transaction = transaction; }
 
         public override string CommandText { get; set; }
         public override int CommandTimeout { get; set; } = 30;
@@ -38,8 +37,7 @@ namespace System.Data.OleDb
         public new OleDbParameterCollection Parameters { get { return parameters; } }
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
 
-        public new OleDbParameter CreateParameter() { return new OleDbParameter(); }
-        protected override DbParameter CreateDbParameter() { return CreateParameter(); }
+        protected override DbParameter CreateDbParameter() { return new OleDbParameter(); }
 
         /// <summary>The Jet statement in SQLite's dialect, or null for a statement SQLite cannot do and that is left out.</summary>
         internal static string ToSQLite(string sql)
@@ -74,7 +72,7 @@ namespace System.Data.OleDb
         {
             bool nothing;
             using (var cmd = Build(out nothing))
-                return OleDbDataReader.FromSQLite(nothing ? null : cmd.ExecuteScalar());
+                return nothing ? null : cmd.ExecuteScalar();
         }
 
         public new OleDbDataReader ExecuteReader() { return ExecuteReader(CommandBehavior.Default); }

@@ -64,8 +64,7 @@ namespace System.Data.OleDb
         }
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return BeginTransaction(isolationLevel); }
 
-        public new OleDbCommand CreateCommand() { return new OleDbCommand(null, this); }
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new OleDbCommand(null, this); }
 
         // Only the "Tables" collection: the user tables (TABLE_TYPE 'TABLE') and views ('VIEW').
         public override DataTable GetSchema(string collectionName)

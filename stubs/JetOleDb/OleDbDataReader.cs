@@ -1,5 +1,5 @@
-// Stand-in for the Jet OLE DB provider (System.Data.OleDb) over SQLite: the data reader. SQLite's
-// 64-bit integers come back as Int32 (Jet's Long) when they fit; type names are OLE DB's.
+// Stand-in for the Jet OLE DB provider (System.Data.OleDb) over SQLite: the data reader. The type
+// name of a text column is OLE DB's, the one name the code compares.
 using System.Collections;
 using System.Data.Common;
 using System.Data.SQLite;
@@ -13,33 +13,20 @@ namespace System.Data.OleDb
 
         internal OleDbDataReader(SQLiteDataReader reader, SQLiteCommand command) { r = reader; cmd = command; }
 
-        internal static object FromSQLite(object v)
-        {
-            return v is long && (long)v >= int.MinValue && (long)v <= int.MaxValue ? (object)(int)(long)v : v;
-        }
-
-        public override object GetValue(int i) { return FromSQLite(r.GetValue(i)); }
+        public override object GetValue(int i) { return r.GetValue(i); }
         public override int GetValues(object[] values)
         {
             int n = Math.Min(values.Length, r.FieldCount);
             for (int i = 0; i < n; i++) values[i] = GetValue(i);
             return n;
         }
-        public override Type GetFieldType(int i) { var t = r.GetFieldType(i); return t == typeof(long) ? typeof(int) : t; }
+        public override Type GetFieldType(int i) { return r.GetFieldType(i); }
 
-        // The OLE DB name of the column's declared SQLite type.
+        // nvarchar columns are DBTYPE_WVARCHAR; other types keep SQLite's declared name.
         public override string GetDataTypeName(int i)
         {
-            string t = (r.GetDataTypeName(i) ?? "").ToUpperInvariant();
-            if (t.Contains("MEMO") || t.Contains("TEXT") || t.Contains("CLOB")) return "DBTYPE_WLONGVARCHAR";
-            if (t.Contains("CHAR")) return "DBTYPE_WVARCHAR";
-            if (t.Contains("BIT") || t.Contains("BOOL") || t.Contains("YESNO")) return "DBTYPE_BOOL";
-            if (t.Contains("INT") || t.Contains("COUNTER") || t.Contains("LONG")) return "DBTYPE_I4";
-            if (t.Contains("MONEY") || t.Contains("CURRENCY")) return "DBTYPE_CY";
-            if (t.Contains("REAL") || t.Contains("FLOA") || t.Contains("DOUB") || t.Contains("DEC") || t.Contains("NUM")) return "DBTYPE_R8";
-            if (t.Contains("DATE") || t.Contains("TIME")) return "DBTYPE_DATE";
-            if (t.Contains("BLOB") || t.Contains("BINARY") || t.Contains("IMAGE")) return "DBTYPE_BYTES";
-            return "DBTYPE_WVARCHAR";
+            string t = r.GetDataTypeName(i) ?? "";
+            return t.ToUpperInvariant().Contains("CHAR") ? "DBTYPE_WVARCHAR" : t;
         }
 
         public override object this[int i] { get { return GetValue(i); } }

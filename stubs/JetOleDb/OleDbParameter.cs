@@ -7,14 +7,14 @@ namespace System.Data.OleDb
     internal sealed class OleDbParameter : DbParameter
     {
         public OleDbParameter() { }
-        public OleDbParameter(string name, object value) { ParameterName = name; Value = value; }
-        public OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
-        public OleDbParameter(string name, OleDbType dataType, int size) : this(name, dataType) { Size = size; }
-        public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType, size) { SourceColumn = srcColumn; }
+
+        // The type only labels the parameter (see OleDbType).
         public OleDbParameter(string parameterName, OleDbType dataType, int size, ParameterDirection direction, byte precision, byte scale,
             string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
-            : this(parameterName, dataType, size, sourceColumn)
         {
+            ParameterName = parameterName;
+            Size = size;
+            SourceColumn = sourceColumn;
             Direction = direction;
             Precision = precision;
             Scale = scale;
@@ -23,7 +23,6 @@ namespace System.Data.OleDb
             Value = value;
         }
 
-        public OleDbType OleDbType { get; set; } = OleDbType.VarWChar;
         public override DbType DbType { get; set; } = DbType.String;
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
         public override bool IsNullable { get; set; }

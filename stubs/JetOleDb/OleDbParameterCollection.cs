@@ -11,11 +11,8 @@ namespace System.Data.OleDb
         private readonly List<OleDbParameter> items = new List<OleDbParameter>();
 
         public new OleDbParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
-        public new OleDbParameter this[string name] { get { return items[IndexOf(name)]; } set { items[IndexOf(name)] = value; } }
 
         public OleDbParameter Add(OleDbParameter value) { items.Add(value); return value; }
-        public OleDbParameter Add(string name, OleDbType dataType) { return Add(new OleDbParameter(name, dataType)); }
-        public OleDbParameter AddWithValue(string name, object value) { return Add(new OleDbParameter(name, value)); }
 
         public override int Add(object value) { items.Add((OleDbParameter)value); return items.Count - 1; }
         public override void AddRange(Array values) { foreach (object v in values) Add(v); }
@@ -33,8 +30,8 @@ namespace System.Data.OleDb
         public override void CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
         public override IEnumerator GetEnumerator() { return items.GetEnumerator(); }
         protected override DbParameter GetParameter(int index) { return items[index]; }
-        protected override DbParameter GetParameter(string name) { return this[name]; }
+        protected override DbParameter GetParameter(string name) { return items[IndexOf(name)]; }
         protected override void SetParameter(int index, DbParameter value) { items[index] = (OleDbParameter)value; }
-        protected override void SetParameter(string name, DbParameter value) { this[name] = (OleDbParameter)value; }
+        protected override void SetParameter(string name, DbParameter value) { items[IndexOf(name)] = (OleDbParameter)value; }
     }
 }

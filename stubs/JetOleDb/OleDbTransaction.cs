@@ -16,7 +16,6 @@ namespace System.Data.OleDb
             this.inner = inner;
         }
 
-        public new OleDbConnection Connection { get { return connection; } }
         protected override DbConnection DbConnection { get { return connection; } }
         public override IsolationLevel IsolationLevel { get { return inner.IsolationLevel; } }
 

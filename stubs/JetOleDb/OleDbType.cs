@@ -4,6 +4,6 @@ namespace System.Data.OleDb
 {
     internal enum OleDbType
     {
-        Boolean, Currency, Date, Double, Integer, SmallInt, LongVarWChar, VarWChar, WChar
+        Currency, Integer, VarWChar
     }
 }

@@ -31,13 +31,15 @@ namespace Biblioteka.Tests
             return da.PobierzCzytelnikaWgNumeru(numer).T_czytelnicy[0].czytelnik_id;
         }
 
-        internal static int DodajKsiazke(DataAccess<OleDbConnection> da, string sygnatura, string autor, string tytul, int? nr, int stan = 1)
+        internal static int DodajKsiazke(DataAccess<OleDbConnection> da, string sygnatura, string autor, string tytul, int? nr, int stan = 1,
+            DateTime? wprowadzona = null)
         {
             BDataSet ds = new BDataSet();
             BDataSet.T_ksiazkiRow r = ds.T_ksiazki.NewT_ksiazkiRow();
             r.sygnatura = sygnatura; r.autor = autor; r.tytul = tytul; r.stan_id = stan; r.tematyka_id = 1;
             r.wartosc = 10m; r.rok_wydania = 1990;
             if (nr.HasValue) r.nr_inwentarzowy = nr.Value;
+            if (wprowadzona.HasValue) r.data_wprowadzenia = wprowadzona.Value;
             ds.T_ksiazki.AddT_ksiazkiRow(r);
             return da.AktualizujWoluminWithIdentity(r).ksiazka_id;
         }
@@ -170,8 +172,9 @@ namespace Biblioteka.Tests
             Assert.Equal(1, da.GenerujNumerInwentarzowy());
             int c = DodajCzytelnika(da, "Nowak", "C-1");
             DodajCzytelnika(da, "Kowalska", "C-2", 0);
-            int k = DodajKsiazke(da, "S-1", "Prus", "Lalka", 7);
-            DodajKsiazke(da, "S-2", "Prus", "Faraon", 3, 4);
+            // Values entered up to 31.12.1994 are in old units (HTMLReports); withdrawn volumes are left out.
+            int k = DodajKsiazke(da, "S-1", "Prus", "Lalka", 7, 1, new DateTime(1994, 12, 31));
+            DodajKsiazke(da, "S-2", "Prus", "Faraon", 3, 4, new DateTime(2000, 1, 1));
             da.WypozyczWolumin(c, k, DateTime.Today, DateTime.Today.AddDays(30), new BDataSet());
 
             Assert.Equal(8, da.GenerujNumerInwentarzowy());

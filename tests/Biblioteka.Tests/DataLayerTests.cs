@@ -175,10 +175,11 @@ namespace Biblioteka.Tests
             // Values entered up to 31.12.1994 are in old units (HTMLReports); withdrawn volumes are left out.
             int k = DodajKsiazke(da, "S-1", "Prus", "Lalka", 7, 1, new DateTime(1994, 12, 31));
             DodajKsiazke(da, "S-2", "Prus", "Faraon", 3, 4, new DateTime(2000, 1, 1));
+            DodajKsiazke(da, "S-3", "Sienkiewicz", "Potop", 5, 1, new DateTime(1995, 1, 1));
             da.WypozyczWolumin(c, k, DateTime.Today, DateTime.Today.AddDays(30), new BDataSet());
 
             Assert.Equal(8, da.GenerujNumerInwentarzowy());
-            Assert.Equal(2, da.UstalCalkowitaLiczbaKsiazek());
+            Assert.Equal(3, da.UstalCalkowitaLiczbaKsiazek());
             Assert.Equal(1, da.UstalCalkowitaLiczbaKsiazekWycofanychn());
             Assert.Equal(2, da.UstalCalkowitaLiczbaCzytelnikow());
             Assert.Equal(1, da.UstalLiczbaCzytelnikowNieaktywnych());
@@ -186,7 +187,7 @@ namespace Biblioteka.Tests
             Assert.Equal(1, da.UstalCalkowitaLiczbaWypozyczen());
             Assert.Equal(0, da.UstalAktualnaLiczbaZaleglosci());
             Assert.Equal(10m, da.UstalWartoscKsiegozbioruPrzed1994());
-            Assert.Equal(0m, da.UstalWartoscKsiegozbioruPo1994());
+            Assert.Equal(10m, da.UstalWartoscKsiegozbioruPo1994());
             Assert.Equal(c, da.VPobierzNajaktywniejsiCzytelnicy(DateTime.Today.AddDays(-1)).V_NajaktywniejsiCzytelnicy.Single().czytelnik_id);
             Assert.Empty(da.VPobierzNajaktywniejsiCzytelnicy(DateTime.Today.AddDays(1)).V_NajaktywniejsiCzytelnicy);
             Assert.True(da.CzySaWoluminyOTematyce(1));

@@ -64,6 +64,7 @@ namespace PririMex.EmailSupport
             try {
                 client = new TcpClient(hostname, port);
                 ns = client.GetStream();
+                bytes = ns.Read(buf, 0, buf.Length); // the server's greeting, before HELO
                 request = "HELO\r\n";
                 requestMsg = Encoding.ASCII.GetBytes(request);
                 ns.Write(requestMsg, 0, requestMsg.Length);
@@ -78,26 +79,26 @@ namespace PririMex.EmailSupport
             requestMsg = Encoding.ASCII.GetBytes(request);
             ns.Write(requestMsg, 0, requestMsg.Length);
             bytes = ns.Read(buf, 0, buf.Length);
-            if (Convert.ToString(buf).StartsWith("501"))
+            if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
                 throw new Exception("Malformed sender address");
-            if (!Convert.ToString(buf).StartsWith("250"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to MAIL FROM:, response was:\n{0}", Convert.ToString(buf)));
+            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
+                throw new Exception(String.Format("SMTP host responded incorrectly to MAIL FROM:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
             request = String.Format("RCPT TO: <{0}>\r\n", RecipientAddress);
             requestMsg = Encoding.ASCII.GetBytes(request);
             ns.Write(requestMsg, 0, requestMsg.Length);
             bytes = ns.Read(buf, 0, buf.Length);
-            if (Convert.ToString(buf).StartsWith("501"))
+            if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
                 throw new Exception("Malformed recipient address");
-            if (!Convert.ToString(buf).StartsWith("250"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to RCPT TO:, response was:\n{0}", Convert.ToString(buf)));
+            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
+                throw new Exception(String.Format("SMTP host responded incorrectly to RCPT TO:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
             request = "DATA\r\n";
             requestMsg = Encoding.ASCII.GetBytes(request);
             ns.Write(requestMsg, 0, requestMsg.Length);
             bytes = ns.Read(buf, 0, buf.Length);
-            if (!Convert.ToString(buf).StartsWith("354"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to DATA, response was:\n{0}", Convert.ToString(buf)));
+            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("354"))
+                throw new Exception(String.Format("SMTP host responded incorrectly to DATA, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
             request = payload + "\r\n.\r\n";
             requestMsg = Encoding.ASCII.GetBytes(request);

@@ -23,25 +23,17 @@ namespace Biblioteka.Tests
         const string Aplikacja = "BibliotekarzNet";
 
         readonly string katalog = Path.Combine(Path.GetTempPath(), "aktualizacje-" + Guid.NewGuid().ToString("N"));
-        readonly Process proces;
-        readonly IWebProxy staryProxy = WebRequest.DefaultWebProxy;
+        readonly StubServers serwery;
 
         public AktualizacjaTests()
         {
             Directory.CreateDirectory(katalog);
-            proces = Process.Start(new ProcessStartInfo("python3",
-                "\"" + Path.Combine(Repo(), "stubs", "servers", "servers.py") + "\" --http 0 --updates \"" + katalog + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true });
-            string linia = proces.StandardOutput.ReadLine(); // "http proxy on localhost:PORT"
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + linia.Substring(linia.LastIndexOf(':') + 1));
+            serwery = new StubServers("--http 0 --updates \"" + katalog + "\"");
         }
 
         public void Dispose()
         {
-            WebRequest.DefaultWebProxy = staryProxy;
-            proces.Kill();
-            proces.WaitForExit();
-            proces.Dispose();
+            serwery.Dispose();
             Directory.Delete(katalog, true);
         }
 
@@ -179,9 +171,5 @@ namespace Biblioteka.Tests
                 .Invoke(null, new object[] { klucz, wartosc });
         }
 
-        static string Repo([CallerFilePath] string plik = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(plik), "..", ".."));
-        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using PririMex.EmailSupport;
 using Xunit;
 
@@ -28,6 +29,27 @@ namespace Biblioteka.Tests
 
             Assert.False(mail.setBodyFromFile(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"), false));
             Assert.Equal("stara treść", mail.Body);
+        }
+
+        [Fact]
+        public void EmailMessage_SendOverSmtpReachesTheServer()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            using (StubServers smtp = new StubServers("--smtp 0 --mail \"" + folder + "\""))
+            {
+                EmailMessage msg = new EmailMessage();
+                msg.Subject = "Przypomnienie";
+                msg.SenderName = "Biblioteka";
+                msg.SenderAddress = "biblioteka@example.org";
+                msg.RecipientName = "Czytelnik";
+                msg.RecipientAddress = "czytelnik@example.org";
+                msg.Message = "Termin zwrotu minął.";
+                msg.Send("127.0.0.1", int.Parse(smtp.Port));
+            }
+            string text = File.ReadAllText(Directory.GetFiles(folder).Single());
+            Directory.Delete(folder, true);
+            Assert.Contains("X-Envelope-To: <czytelnik@example.org>", text);
+            Assert.Contains("Subject: Przypomnienie", text);
         }
 
         [Fact]

@@ -48,7 +48,7 @@ namespace Biblioteka.Tests
         [Fact]
         public void Catalogues_KaroAndNukatRecordsAreRead_AndRepeatedLookUpsDoNotHang()
         {
-            using (new SerwerKatalogow())
+            using (new StubServers("--http 0"))
             {
                 // Mono allows two connections per server: responses left open made the third look-up hang.
                 for (int i = 0; i < 3; i++)
@@ -223,7 +223,7 @@ namespace Biblioteka.Tests
             try
             {
                 using (PlikiDanych pliki = new PlikiDanych())
-                using (new SerwerKatalogow())
+                using (new StubServers("--http 0"))
                 using (KsiazkaForm form = new KsiazkaForm(true))
                 {
                     form.Show();
@@ -255,10 +255,6 @@ namespace Biblioteka.Tests
 
         // ---- helpers ----
 
-        static string Repo([CallerFilePath] string plik = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(plik), "..", ".."));
-        }
 
         /// <summary>Sets an ISBN setting of ConfigurationModule; returns the old value ("False", UstawieniaForm's default, when unset).</summary>
         static string UstawienieIsbn(string klucz, string wartosc)
@@ -278,7 +274,7 @@ namespace Biblioteka.Tests
             { UseShellExecute = false, RedirectStandardInput = true };
             using (Process p = Process.Start(psi))
             {
-                p.StandardInput.Write(File.ReadAllText(Path.Combine(Repo(), "stubs", "globaldb", "globaldb.sql")));
+                p.StandardInput.Write(File.ReadAllText(Path.Combine(TestDb.Repo(), "stubs", "globaldb", "globaldb.sql")));
                 p.StandardInput.Close();
                 p.WaitForExit();
                 Assert.Equal(0, p.ExitCode);
@@ -364,30 +360,6 @@ namespace Biblioteka.Tests
                     if (p.Value != null)
                         File.WriteAllBytes(p.Key, p.Value);
                 }
-            }
-        }
-
-        /// <summary>The catalogue stand-in (stubs/servers/servers.py) as this process's web proxy.</summary>
-        sealed class SerwerKatalogow : IDisposable
-        {
-            readonly Process proces;
-            readonly IWebProxy staryProxy = WebRequest.DefaultWebProxy;
-
-            public SerwerKatalogow()
-            {
-                ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(Repo(), "stubs", "servers", "servers.py") + "\" --http 0")
-                { UseShellExecute = false, RedirectStandardOutput = true };
-                proces = Process.Start(psi);
-                string linia = proces.StandardOutput.ReadLine(); // "http proxy on localhost:PORT"
-                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + linia.Substring(linia.LastIndexOf(':') + 1));
-            }
-
-            public void Dispose()
-            {
-                WebRequest.DefaultWebProxy = staryProxy;
-                proces.Kill();
-                proces.WaitForExit();
-                proces.Dispose();
             }
         }
     }

@@ -50,32 +50,23 @@ namespace Biblioteka.Tests
             Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, UCPowiadomienia.Szablon)));
 
             string poczta = Path.Combine(Path.GetTempPath(), "powiadomienia-" + Guid.NewGuid().ToString("N"));
-            using (Process sink = Process.Start(new ProcessStartInfo("python3",
-                "\"" + Path.Combine(Repo(), "stubs", "servers", "servers.py") + "\" --smtp 25 --mail \"" + poczta + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true }))
+            using (StubServers sink = new StubServers("--smtp 25 --mail \"" + poczta + "\""))
             using (Form f = new Form())
             {
-                try
-                {
-                    Assert.Equal("smtp on localhost:25", sink.StandardOutput.ReadLine());
-                    UCPowiadomienia uc = new UCPowiadomienia();
-                    f.Controls.Add(uc);
-                    f.Show();
-                    uc.InitializeControl();
-                    DataGridView grid = Kontrolka<DataGridView>(uc, "dataGridView1");
-                    grid.SelectAll();
-                    Kontrolka<Button>(uc, "buttonWyslij").PerformClick();
+                Assert.Equal("smtp on localhost:25", sink.Line);
+                UCPowiadomienia uc = new UCPowiadomienia();
+                f.Controls.Add(uc);
+                f.Show();
+                uc.InitializeControl();
+                DataGridView grid = Kontrolka<DataGridView>(uc, "dataGridView1");
+                grid.SelectAll();
+                Kontrolka<Button>(uc, "buttonWyslij").PerformClick();
 
-                    Dictionary<string, string> status = grid.Rows.Cast<DataGridViewRow>()
-                        .ToDictionary(r => (string)r.Cells["nazwiskoColumn"].Value, r => (string)r.Cells["statusColumn"].Value);
-                    Assert.Equal("Wysłano", status["Nowak"]);
-                    Assert.Equal("Pominięto: brak adresu e-mail", status["Kowalski"]);
-                    Assert.Equal("Pominięto: błędny adres e-mail", status["Wiśniewski"]);
-                }
-                finally
-                {
-                    if (!sink.HasExited) sink.Kill();
-                }
+                Dictionary<string, string> status = grid.Rows.Cast<DataGridViewRow>()
+                    .ToDictionary(r => (string)r.Cells["nazwiskoColumn"].Value, r => (string)r.Cells["statusColumn"].Value);
+                Assert.Equal("Wysłano", status["Nowak"]);
+                Assert.Equal("Pominięto: brak adresu e-mail", status["Kowalski"]);
+                Assert.Equal("Pominięto: błędny adres e-mail", status["Wiśniewski"]);
             }
 
             string mail = File.ReadAllText(Directory.GetFiles(poczta).Single());
@@ -130,9 +121,5 @@ namespace Biblioteka.Tests
             return tresc;
         }
 
-        static string Repo([CallerFilePath] string plik = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(plik), "..", ".."));
-        }
     }
 }

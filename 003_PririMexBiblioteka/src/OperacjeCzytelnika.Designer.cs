@@ -131,14 +131,14 @@ namespace PririMex.Biblioteka
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dataGridView1;
+        protected System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridViewTextBoxColumn nrinwentarzowyDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn sygnaturaDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn autorDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn tytulDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn datawypozyczeniaDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn przewidywanadatazwrotuDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn datazwrotuDataGridViewTextBoxColumn;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn datazwrotuDataGridViewTextBoxColumn;
         private System.Windows.Forms.Button buttonZamknij;
     }
 }

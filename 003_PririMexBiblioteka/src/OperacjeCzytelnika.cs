@@ -13,7 +13,7 @@ namespace PririMex.Biblioteka
             InitializeComponent();
         }
 
-        public void InitializeControl(int czytelnikId)
+        public virtual void InitializeControl(int czytelnikId)
         {
             BDataSet ds = MainForm.businessComponent.PobierzHistorieCzytelnika(czytelnikId);
             dataGridView1.DataSource = ds.V_wypozyczenia;

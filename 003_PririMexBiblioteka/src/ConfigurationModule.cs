@@ -63,7 +63,8 @@ namespace PririMex.Biblioteka {
                 SetValue(Keys.EmailPass, Crypt.Encrypt(c.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
             }
             try {
-                c.Save();
+                // Full: under Mono a save with nothing changed since the last one writes an empty file.
+                c.Save(ConfigurationSaveMode.Full);
             } catch(Exception) {
                 System.Windows.Forms.MessageBox.Show(
                     "Program zakończył swoje działanie.\r\n" +

@@ -700,17 +700,17 @@ namespace PririMex.Biblioteka
             {
                 BDataSet.V_czytelnicyRow c_row = ((row.DataBoundItem as DataRowView).Row as BDataSet.V_czytelnicyRow);
 
-                // Readers with current loans are checked first. Only readers without a current
-                // loan but listed with arrears get red.
-                if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
-                {
-                    foreach (DataGridViewCell cell in row.Cells)
-                        cell.Style = style_pozyczony;
-                }
-                else if ((BDataSet.V_czytelnicy_z_zaleglosciamiRow)bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                // Readers with arrears are checked first, as in the books grid: every reader with
+                // an overdue loan also has a current one. Other readers with current loans get grey.
+                if ((BDataSet.V_czytelnicy_z_zaleglosciamiRow)bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_bezterminowo;
+                }
+                else if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                {
+                    foreach (DataGridViewCell cell in row.Cells)
+                        cell.Style = style_pozyczony;
                 }
                 else
                 {

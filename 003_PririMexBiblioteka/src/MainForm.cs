@@ -178,6 +178,12 @@ namespace PririMex.Biblioteka
 
             // Lets the window be dragged by the nicePanel5 header.
             this.nicePanel5.MoveFormWhenHeaderClicked = true;
+
+            // Under Mono a grid whose table is cleared for a new list drops a selection of several
+            // rows one row at a time, after the rows' data is gone; the selection handlers then
+            // meet rows without data. The selection is dropped before the table is cleared.
+            bDataSet.V_ksiazki.TableClearing += delegate { dataGridView1.ClearSelection(); };
+            bDataSet.V_czytelnicy.TableClearing += delegate { dataGridView2.ClearSelection(); };
         }
 
         private void button4_Click(object sender, EventArgs e)

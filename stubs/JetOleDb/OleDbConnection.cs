@@ -2,7 +2,10 @@
 // the connection. The .mdb file named by "Data Source" is a SQLite file.
 using System.Data.Common;
 using System.Data.SQLite;
+using System.Globalization;
 using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
 
 namespace System.Data.OleDb
 {
@@ -45,6 +48,7 @@ namespace System.Data.OleDb
             if (Inner == null)
                 Inner = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = file, FailIfMissing = true }.ConnectionString);
             Inner.Open();
+            Inner.BindFunction(JetLike.Attribute, new JetLike());
         }
 
         public override void Close() { if (Inner != null) Inner.Close(); }
@@ -79,6 +83,44 @@ namespace System.Data.OleDb
                 while (r.Read())
                     t.Rows.Add(r.GetString(0), r.GetString(1));
             return t;
+        }
+    }
+
+    /// <summary>
+    /// LIKE as Jet reads the patterns the program sends: % any text, _ one character, [..] a
+    /// character class ([!..] negated, [] nothing), case ignored for every letter.
+    /// </summary>
+    internal sealed class JetLike : SQLiteFunction
+    {
+        internal static readonly SQLiteFunctionAttribute Attribute = new SQLiteFunctionAttribute("like", 2, FunctionType.Scalar);
+
+        // SQLite calls like(pattern, text) for "text LIKE pattern".
+        public override object Invoke(object[] args)
+        {
+            if (args[0] is DBNull || args[1] is DBNull)
+                return null;
+            string pattern = Convert.ToString(args[0], CultureInfo.InvariantCulture);
+            StringBuilder re = new StringBuilder("^");
+            for (int i = 0; i < pattern.Length; i++)
+            {
+                int end;
+                if (pattern[i] == '%')
+                    re.Append(".*");
+                else if (pattern[i] == '_')
+                    re.Append('.');
+                else if (pattern[i] == '[' && (end = pattern.IndexOf(']', i + 1)) > 0)
+                {
+                    string set = pattern.Substring(i + 1, end - i - 1);
+                    bool not = set.Length > 1 && set[0] == '!';
+                    if (set.Length > 0)
+                        re.Append(not ? "[^" : "[").Append(Regex.Replace(not ? set.Substring(1) : set, @"[\\\[\^]", @"\$0")).Append(']');
+                    i = end;
+                }
+                else
+                    re.Append(Regex.Escape(pattern[i].ToString()));
+            }
+            string text = Convert.ToString(args[1], CultureInfo.InvariantCulture);
+            return Regex.IsMatch(text, re.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline) ? 1 : 0;
         }
     }
 }

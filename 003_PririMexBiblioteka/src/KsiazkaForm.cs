@@ -189,7 +189,11 @@ namespace PririMex.Biblioteka
                 try { g = GlobalDB.GlobalDBSearch.FindKsiazka(isbn.Replace("-", "")); }
                 catch (Exception) { }
                 if (g != null)
+                {
+                    // A match on the end of an ISBN: the box gets the record's whole ISBN.
                     desc = new KsiazkaDesc(g.Autor ?? "", g.Tytul ?? "", g.Wydawca ?? "", g.Opis ?? "", g.RokWydania, g.ISBN);
+                    TB_ISBN.Text = g.ISBN;
+                }
                 else
                 {
                     desc = BNNetLib.GetDescriptionKaro(isbn);

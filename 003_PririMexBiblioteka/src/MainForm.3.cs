@@ -17,6 +17,19 @@ namespace PririMex.Biblioteka
         internal static DataAccess<OleDbConnection> businessComponent = new DataAccess<OleDbConnection>();
 
         /// <summary>
+        /// With "Sprawdź czy nie ma nowej wersji po uruchomieniu" on (the default), a quiet check for
+        /// a new version once the main window shows: only a newer version speaks.
+        /// </summary>
+        private void MainForm_ShownSprawdzWersje(object sender, EventArgs e)
+        {
+            bool sprawdzaj = true;
+            if (ConfigurationModule.GetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji) != null)
+                bool.TryParse(ConfigurationModule.GetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji).Value, out sprawdzaj);
+            if (sprawdzaj)
+                PririMex.Biblioteka.Classes.NewUpdateModule.Update(true, this);
+        }
+
+        /// <summary>
         /// Reloads the lists of the selected search tab from the open database.
         /// </summary>
         private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
@@ -25,6 +38,9 @@ namespace PririMex.Biblioteka
 
             if (tabControl2.SelectedIndex == 0)
             {
+                // The merge below keeps rows deleted from the dictionaries, so the lists start empty.
+                bDataSet.T_typy_publikacji.Clear();
+                bDataSet.T_tematyki.Clear();
                 bDataSet = businessComponent.PobierzTypyPublikacji(bDataSet);
                 bDataSet = businessComponent.PobierzTematyki(bDataSet);
                 UstawListe(CB_TypPublikacji, bDataSet.T_typy_publikacji, "typ_publikacji_id");
@@ -33,6 +49,7 @@ namespace PririMex.Biblioteka
             }
             else if (tabControl2.SelectedIndex == 1)
             {
+                bDataSet.T_typy_czytelnikow.Clear();
                 bDataSet = businessComponent.PobierzTypyCzytelnikow(bDataSet);
                 UstawListe(CB_TypCzytelnika, bDataSet.T_typy_czytelnikow, "typ_czytelnika_id");
                 TB_NumerCzytelnika.Focus();

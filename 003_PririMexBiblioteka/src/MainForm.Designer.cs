@@ -889,6 +889,7 @@ namespace PririMex.Biblioteka
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.Shown += new System.EventHandler(this.MainForm_Shown);
+            this.Shown += new System.EventHandler(this.MainForm_ShownSprawdzWersje);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.CMS_Ksiazki.ResumeLayout(false);

@@ -139,6 +139,6 @@ namespace PririMex.Biblioteka
         private System.Windows.Forms.DataGridViewTextBoxColumn datawypozyczeniaDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn przewidywanadatazwrotuDataGridViewTextBoxColumn;
         protected System.Windows.Forms.DataGridViewTextBoxColumn datazwrotuDataGridViewTextBoxColumn;
-        private System.Windows.Forms.Button buttonZamknij;
+        protected System.Windows.Forms.Button buttonZamknij;
     }
 }

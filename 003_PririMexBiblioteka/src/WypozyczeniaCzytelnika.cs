@@ -17,8 +17,8 @@ namespace PririMex.Biblioteka
         {
             Text = "Wypożyczenia czytelnika";
             datazwrotuDataGridViewTextBoxColumn.Visible = false;
-            Przycisk("buttonZwroc", "Zwróć", 282, DialogResult.OK);
-            Przycisk("buttonProlonguj", "Prolonguj", 387, DialogResult.Yes);
+            Przycisk("buttonZwroc", "Zwróć", 2, DialogResult.OK);
+            Przycisk("buttonProlonguj", "Prolonguj", 1, DialogResult.Yes);
         }
 
         public override void InitializeControl(int czytelnikId)
@@ -27,10 +27,14 @@ namespace PririMex.Biblioteka
             dataGridView1.DataSource = new DataView(ds.V_wypozyczenia, "data_zwrotu IS NULL", "przewidywana_data_zwrotu", DataViewRowState.CurrentRows);
         }
 
-        /// <summary>Przycisk zamykający okno z wynikiem, gdy wybrano jeden wolumin.</summary>
-        private void Przycisk(string name, string text, int x, DialogResult result)
+        /// <summary>
+        /// Przycisk zamykający okno z wynikiem, gdy wybrano jeden wolumin; stoi na miejscu
+        /// <paramref name="n"/>-tym na lewo od "Zamknij" (już przeskalowanego do czcionki).
+        /// </summary>
+        private void Przycisk(string name, string text, int n, DialogResult result)
         {
-            Button b = new Button { Name = name, Text = text, Location = new Point(x, 315), Size = new Size(95, 23), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+            Button b = new Button { Name = name, Text = text, Size = buttonZamknij.Size, Anchor = buttonZamknij.Anchor,
+                Location = new Point(buttonZamknij.Left - n * (buttonZamknij.Width + 10), buttonZamknij.Top) };
             b.Click += delegate
             {
                 if (dataGridView1.SelectedRows.Count != 1) return;

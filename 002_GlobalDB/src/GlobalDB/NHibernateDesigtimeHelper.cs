@@ -32,10 +32,9 @@ namespace GlobalDB
                     // The year stays null unless the stored text parses as a whole number.
                     if (int.TryParse(ds.T_publikacje[0].N_rok_wydania, out rok))
                         rocznik = rok;
-                    // Only the first matching row is used, and the ISBN returned is the one
-                    // searched for, not the stored value.
+                    // Only the first matching row is used, with its stored ISBN.
                     k = new KsiazkaDescForGlobal(ds.T_publikacje[0].N_autor, ds.T_publikacje[0].N_tytul, ds.T_publikacje[0].N_wydawca,
-                        ds.T_publikacje[0].N_opis, rocznik, isbn);
+                        ds.T_publikacje[0].N_opis, rocznik, (string)ds.T_publikacje[0]["N_isbn"]);
                 }
 
                 cn.Close();

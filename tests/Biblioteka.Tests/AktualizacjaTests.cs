@@ -12,7 +12,7 @@ using Xunit;
 namespace Biblioteka.Tests
 {
     /// <summary>
-    /// Job 21: Pomoc → Sprawdź nową wersję (NewUpdateModule.Update, UpdateForm) against the update stand-in
+    /// Job 21: Pomoc → Sprawdź nową wersję and the check at start (NewUpdateModule.Update, UpdateForm) against the update stand-in
     /// (stubs/servers/servers.py --updates DIR) as this process's web proxy. NewUpdateModule and
     /// ConfigurationModule are internal: reached by reflection.
     /// </summary>
@@ -49,6 +49,37 @@ namespace Biblioteka.Tests
             UstawConfig("DataSprawdzeniaWersji", "");
             Assert.StartsWith("Żaden z serwerów aktualizacji nie odpowiada.", Update());
             Assert.Equal("", Config("DataSprawdzeniaWersji"));
+        }
+
+        [Fact]
+        public void StartUpCheck_OnlyANewerVersionSpeaks_SwitchedOffAsksNoServer()
+        {
+            using (MainForm f = new MainForm())
+            {
+                Func<string> start = () =>
+                {
+                    string okno = null;
+                    ZamykajOkna(() => typeof(MainForm).GetMethod("MainForm_ShownSprawdzWersje", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(f, new object[] { f, EventArgs.Empty }), t => okno = t);
+                    return okno;
+                };
+                UstawConfig("SprawdzenieNowejWersji", "True");
+                Wersja("1.0.0.1;BibliotekarzNet");
+                Assert.Equal("Pytanie", start()); // the question whether to download it, answered no
+                Wersja("1.0.0.0;BibliotekarzNet");
+                UstawConfig("DataSprawdzeniaWersji", "");
+                Assert.Null(start());
+                Assert.Equal(DateTime.Today.ToString(), Config("DataSprawdzeniaWersji"));
+                File.Delete(Path.Combine(katalog, "Update3.txt"));
+                Assert.Null(start());
+
+                Wersja("1.0.0.1;BibliotekarzNet");
+                UstawConfig("SprawdzenieNowejWersji", "False");
+                UstawConfig("DataSprawdzeniaWersji", "");
+                Assert.Null(start());
+                Assert.Equal("", Config("DataSprawdzeniaWersji"));
+                UstawConfig("SprawdzenieNowejWersji", "True");
+            }
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace Biblioteka.Tests
 
             KsiazkaDescForGlobal ending = GlobalDBSearch.FindKsiazka("6783");
             Assert.Equal("Mazur, Tomasz", ending.Autor);
-            Assert.Equal("6783", ending.ISBN);
+            Assert.Equal("9788365006783", ending.ISBN);
             Assert.Null(ending.RokWydania); // '[ok. 1998]' is not a number
 
             Assert.Null(GlobalDBSearch.FindKsiazka("1111111111"));
@@ -233,6 +233,9 @@ namespace Biblioteka.Tests
                     Assert.Equal("Wydawnictwo Przykładowe", Tekst(form, "TB_Wydawca"));
                     Assert.Equal("2003", Tekst(form, "TB_RokWydania"));
                     Assert.False(File.Exists(pliki.Ksiazki));
+                    Ustaw(form, "TB_ISBN", "06783");
+                    Assert.Null(Kliknij(form, "B_SzukajISBN"));
+                    Assert.Equal("9788365006783", Tekst(form, "TB_ISBN"));
 
                     Ustaw(form, "TB_ISBN", "9788372003461");
                     Assert.Null(Kliknij(form, "B_SzukajISBN"));

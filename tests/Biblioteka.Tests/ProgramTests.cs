@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.SQLite;
 using System.Reflection;
 using System.Windows.Forms;
@@ -102,6 +103,86 @@ namespace Biblioteka.Tests
                 Field<TextBox>(f, "TB_Tytul").Text = "";
                 Assert.Equal(2, Szukaj(f).V_ksiazki.Count);
             }
+        }
+
+        static void Kliknij(MainForm f, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void SearchAgain_WithTwoRowsSelected_ShowsTheNewList_AndAReaderInArrearsIsRed()
+        {
+            // The window opens this database at start, as the last one opened, with no tip or update check.
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, TestDb.Fresh());
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.TipOfTheDay, "False");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji, "False");
+            var da = new BusinessLayer.DataAccess<System.Data.OleDb.OleDbConnection>();
+            int zalegly = DataLayerTests.DodajCzytelnika(da, "Nowak", "C-1");
+            DataLayerTests.DodajCzytelnika(da, "Kowalska", "C-2");
+            DataLayerTests.DodajCzytelnika(da, "Nowicki", "C-3");
+            da.WypozyczWolumin(zalegly, DataLayerTests.DodajKsiazke(da, "S-1", "Prus", "Lalka", 1), DateTime.Today.AddDays(-30), DateTime.Today.AddDays(-10), new BDataSet());
+
+            using (MainForm f = new MainForm())
+            {
+                f.Show();
+                Assert.True(Program.started);
+                try
+                {
+                    DataGridView grid = Field<DataGridView>(f, "dataGridView2");
+                    Kliknij(f, "buttonSzukajCzytelnikow_Click");
+                    Application.DoEvents(); // the rows are coloured once the binding completes
+                    Assert.Equal(3, grid.Rows.Count);
+                    DataGridViewRow nowak = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => "Nowak".Equals(c.Value)));
+                    Assert.Equal(System.Drawing.Color.IndianRed, nowak.Cells[0].Style.BackColor);
+
+                    grid.Rows[0].Selected = grid.Rows[1].Selected = true;
+                    Field<TextBox>(f, "TB_Nazwisko").Text = "Now";
+                    Kliknij(f, "buttonSzukajCzytelnikow_Click");
+                    Assert.Equal(2, grid.Rows.Count);
+
+                    DataGridView ksiazki = Field<DataGridView>(f, "dataGridView1");
+                    DataLayerTests.DodajKsiazke(da, "S-2", "Prus", "Faraon", 2);
+                    Szukaj(f);
+                    ksiazki.Rows[0].Selected = ksiazki.Rows[1].Selected = true;
+                    Field<TextBox>(f, "TB_Tytul").Text = "Lalka";
+                    Assert.Equal(1, Szukaj(f).V_ksiazki.Count);
+                }
+                finally
+                {
+                    Program.started = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void Search_IgnoresCaseOfPolishLetters_AndFindsABracketInTheTitle()
+        {
+            TestDb.Fresh();
+            var da = new BusinessLayer.DataAccess<System.Data.OleDb.OleDbConnection>();
+            DataLayerTests.DodajKsiazke(da, "S-1", "Żeromski, Stefan", "Przedwiośnie", 1);
+            DataLayerTests.DodajKsiazke(da, "S-2", "Prus", "Lalka [wyd. 2]", 2);
+
+            using (MainForm f = new MainForm())
+            {
+                Field<TextBox>(f, "TB_Autor").Text = "żeromski";
+                Assert.Equal("Przedwiośnie", Szukaj(f).V_ksiazki.Single().tytul);
+
+                Field<TextBox>(f, "TB_Autor").Text = "";
+                Field<TextBox>(f, "TB_Tytul").Text = "lalka [wyd";
+                Assert.Equal(2, Szukaj(f).V_ksiazki.Single().nr_inwentarzowy);
+            }
+        }
+
+        [Fact]
+        public void SaveConfig_TwiceWithNoChangeBetween_KeepsTheSettings()
+        {
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailPass, "");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.OkresWypozyczenia, "21");
+            ConfigurationModule.SaveConfig();
+            ConfigurationModule.SaveConfig();
+            string plik = ((System.Configuration.Configuration)typeof(ConfigurationModule).GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
+            Assert.Contains("<add key=\"OkresWypozyczenia\" value=\"21\" />", System.IO.File.ReadAllText(plik));
         }
     }
 }

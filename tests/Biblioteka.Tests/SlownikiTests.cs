@@ -12,7 +12,7 @@ using Xunit;
 namespace Biblioteka.Tests
 {
     /// <summary>
-    /// Jobs 12, 13 and 17: the dictionaries (SlownikForm, UKDForm), the users (UzytkownicyForm with
+    /// Jobs 12, 13 and 17: the dictionaries (SlownikForm, UKDForm, the search tab's lists), the users (UzytkownicyForm with
     /// LoginForm's check) and the backup (BackupForm), each on a fresh starter database.
     /// </summary>
     public class SlownikiTests
@@ -80,6 +80,37 @@ namespace Biblioteka.Tests
             {
                 Assert.NotNull(Wpis(f, "Używany"));
                 Assert.Null(Wpis(f, "Wolny"));
+            }
+        }
+
+        [Fact]
+        public void DeletedEntry_LeavesTheSearchList()
+        {
+            using (MainForm m = new MainForm())
+            {
+                ComboBox tematyki = (ComboBox)typeof(MainForm).GetField("CB_Tematyki", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
+                Func<bool> naLiscie = () =>
+                {
+                    typeof(MainForm).GetMethod("tabControl2_SelectedIndexChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+                    return ((System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, string>>)tematyki.DataSource).Any(p => p.Value == "Wolny");
+                };
+                Program.started = true;
+                try
+                {
+                    using (SlownikForm f = new SlownikForm("T_tematyki"))
+                    {
+                        f.Dodaj("Wolny");
+                        Assert.Null(f.Zapisz());
+                        Assert.True(naLiscie());
+                        Assert.Null(f.Usun(Wpis(f, "Wolny")));
+                        Assert.Null(f.Zapisz());
+                    }
+                    Assert.False(naLiscie());
+                }
+                finally
+                {
+                    Program.started = false;
+                }
             }
         }
 

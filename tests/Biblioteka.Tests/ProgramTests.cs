@@ -70,9 +70,14 @@ namespace Biblioteka.Tests
             return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
         }
 
+        static void Kliknij(MainForm f, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
         static BDataSet Szukaj(MainForm f)
         {
-            typeof(MainForm).GetMethod("buttonSzukajKsiazki_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            Kliknij(f, "buttonSzukajKsiazki_Click");
             return Field<BDataSet>(f, "bDataSet");
         }
 
@@ -103,11 +108,6 @@ namespace Biblioteka.Tests
                 Field<TextBox>(f, "TB_Tytul").Text = "";
                 Assert.Equal(2, Szukaj(f).V_ksiazki.Count);
             }
-        }
-
-        static void Kliknij(MainForm f, string handler)
-        {
-            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

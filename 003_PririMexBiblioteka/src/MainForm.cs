@@ -199,7 +199,7 @@ namespace PririMex.Biblioteka
             // The same string is stored in three places (Program, the settings and CS), and the
             // later code reads them from there; the catch below clears two of them again if
             // opening fails.
-            Program.connectionString = PririMex.Biblioteka.Properties.Settings.Default.mqsConnectionString = String.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source='{0}';OLE DB Services = -1", fileName);
+            Program.connectionString = PririMex.Biblioteka.Properties.Settings.Default.mqsConnectionString = String.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"{0}\";OLE DB Services = -1", fileName);
             PririMex.Biblioteka.Properties.CS.ConnectionString = Program.connectionString;
             Program.dataBaseSource = fileName;
             MainForm.businessComponent.RefreshDictionaries = true;

@@ -55,6 +55,16 @@ namespace Biblioteka.Tests
         }
 
         [Fact]
+        public void TipOfTheDay_RandomTipAfterALoad_NoneFromAnEmptyFile()
+        {
+            SuggestsXMLHelper porady = new SuggestsXMLHelper("tips.xml");
+            porady.LoadDocument("<root><sug><title>T</title><body>B</body></sug></root>");
+            Assert.Equal(new[] { "T", "B" }, porady.RandSelectSuggestion());
+            porady.LoadDocument("<root/>");
+            Assert.Null(porady.RandSelectSuggestion());
+        }
+
+        [Fact]
         public void Login_RightPasswordOnly()
         {
             string file = TestDb.Fresh();
@@ -113,8 +123,11 @@ namespace Biblioteka.Tests
         [Fact]
         public void SearchAgain_WithTwoRowsSelected_ShowsTheNewList_AndAReaderInArrearsIsRed()
         {
-            // The window opens this database at start, as the last one opened, with no tip or update check.
-            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, TestDb.Fresh());
+            // The window opens this database (an apostrophe in its name) at start, as the last one opened, with no tip or update check.
+            string plik = TestDb.Fresh(), zApostrofem = plik.Replace("mqs-", "mqs'");
+            System.IO.File.Move(plik, zApostrofem);
+            PririMex.Biblioteka.Properties.Settings.Default.mqsConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + zApostrofem;
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, zApostrofem);
             ConfigurationModule.SetValue(ConfigurationModule.Keys.TipOfTheDay, "False");
             ConfigurationModule.SetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji, "False");
             var da = new BusinessLayer.DataAccess<System.Data.OleDb.OleDbConnection>();

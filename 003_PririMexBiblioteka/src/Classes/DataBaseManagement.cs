@@ -235,7 +235,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                         ALTER TABLE T_czytelnicy ADD CONSTRAINT FK_czytelnicy_typy_czytelnikow
                         FOREIGN KEY (typ_czytelnika_id) REFERENCES T_typy_czytelnikow (typ_czytelnika_id)
-                        )";
+                        ";
                 cmd.ExecuteNonQuery();
                 // The fixed id 1 is the default reader type. Listing the values in column order
                 // sets the counter column explicitly.
@@ -297,7 +297,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                         ALTER TABLE T_ksiazki ADD CONSTRAINT FK_ksiazki_tematyki
                         FOREIGN KEY (tematyka_id) REFERENCES T_tematyki (tematyka_id)
-                        )";
+                        ";
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = string.Format("INSERT INTO T_tematyki VALUES (1,'Nie określono',1)");
                 cmd.ExecuteNonQuery();
@@ -353,7 +353,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                         ALTER TABLE T_ksiazki ADD CONSTRAINT FK_ksiazki_lokalizacje
                         FOREIGN KEY (lokalizacja_id) REFERENCES T_lokalizacje (lokalizacja_id)
-                        )";
+                        ";
                 cmd.ExecuteNonQuery();
                 tran.Commit();
             }
@@ -407,7 +407,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                     ALTER TABLE T_ksiazki ADD CONSTRAINT FK_ksiazki_typy_publikacji
                     FOREIGN KEY (typ_publikacji_id) REFERENCES T_typy_publikacji (typ_publikacji_id)
-                    )";
+                    ";
                 cmd.ExecuteNonQuery();
                 tran.Commit();
             }
@@ -461,7 +461,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                     ALTER TABLE T_ksiazki ADD CONSTRAINT FK_ksiazki_powody_ubytkowania
                     FOREIGN KEY (powod_ubytkowania_id) REFERENCES T_powody_ubytkowania (powod_ubytkowania_id)
-                    )";
+                    ";
                 cmd.ExecuteNonQuery();
 
                 // The ids are written explicitly so they stay stable whatever the counter's state
@@ -534,7 +534,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                     ALTER TABLE T_ksiazki ADD CONSTRAINT FK_ksiazki_stany
                     FOREIGN KEY (stan_id) REFERENCES T_stany (stan_id)
-                    )";
+                    ";
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = "INSERT INTO T_stany VALUES(1,'Bardzo dobry',1)";
                 cmd.ExecuteNonQuery();
@@ -802,7 +802,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                     ALTER TABLE T_pozycje_skontrum ADD CONSTRAINT FK_pozycje_skontrum_skontrum
                     FOREIGN KEY (skontrum_id) REFERENCES T_skontra (skontrum_id)
-                    )";
+                    ";
                 cmd.ExecuteNonQuery();
                 tran.Commit();
             }
@@ -813,7 +813,7 @@ namespace PririMex.Biblioteka.Classes
                 cmd.CommandText = @"
                     ALTER TABLE T_pozycje_skontrum ADD CONSTRAINT FK_pozycje_skontrum_ksiazki
                     FOREIGN KEY (ksiazka_id) REFERENCES T_ksiazki (ksiazka_id)
-                    )";
+                    ";
                 cmd.ExecuteNonQuery();
             }
             catch (Exception)

@@ -226,11 +226,11 @@ namespace PririMex.Biblioteka.Classes {
         }
 
         protected static string GetTempFileName() {
-            return string.Format("{0}.html", Path.GetTempFileName());
+            return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".html");
         }
 
         protected static string GetTempXMLFileName() {
-            return string.Format("{0}.xml", Path.GetTempFileName());
+            return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
         }
     }
 }

@@ -75,8 +75,9 @@ namespace PririMex.Biblioteka.Classes {
         public string[] RandSelectSuggestion() {
             if(!isDocumentLoaded) {
                 if(LoadDocument() == null) return null;
-                this.GetSuggestions();
             }
+            if(dict == null) this.GetSuggestions();
+            if(dict.Count == 0) return null;
             int ind = randomizer.Next(dict.Count);
             return dict.Values.ElementAt(ind);
         }

@@ -108,7 +108,7 @@ namespace PririMex.Biblioteka
         protected static KsiazkaDesc ParseHtml(string page, string isbn)
         {            
 
-            string subj = null, auth = null, pub = null, desc = null;
+            string subj = "", auth = "", pub = "", desc = "";
 
             HtmlDocument doc = new HtmlDocument();
             doc.LoadHtml(page);            
@@ -119,7 +119,7 @@ namespace PririMex.Biblioteka
             {
                 if (table.Attributes["class"] != null && table.Attributes["class"].Value == "fulltbl")
                 {
-                    HtmlNodeCollection cells = table.SelectNodes("//td");
+                    HtmlNodeCollection cells = table.SelectNodes(".//td");
                     foreach (HtmlNode cell in cells)
                     {
                         if (cell.Attributes["class"] != null && cell.Attributes["class"].Value == "nazwa_pola")
@@ -136,6 +136,9 @@ namespace PririMex.Biblioteka
                     }
                 }
             }
+            // Żadnego pola opisu - strona bez rekordu
+            if (auth + subj + pub + desc == "")
+                return null;
             int pos, iYear;
             string strYear;
 

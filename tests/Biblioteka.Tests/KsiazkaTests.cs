@@ -68,6 +68,11 @@ namespace Biblioteka.Tests
                 Assert.Equal(2011, nukat.RokWydania);
                 Assert.Null(BNNetLib.GetDescription("9788372003461", ISNType.ISBN));
             }
+
+            // A KARO record without the author and description rows (an anthology) is still read.
+            KsiazkaDesc bezAutora = (KsiazkaDesc)typeof(BNNetLib).GetMethod("ParseHtml", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] {
+                "<table class=\"fulltbl\">\n<tr>\n<td class=\"nazwa_pola\">Tytuł</td>\n<td>Antologia</td>\n</tr>\n<tr>\n<td class=\"nazwa_pola\">Wydano</td>\n<td>Kraków, 2001.</td>\n</tr>\n</table>", "9788300000014" });
+            Assert.Equal("|Antologia||2001", bezAutora.Autor + "|" + bezAutora.Tytul + "|" + bezAutora.Opis + "|" + bezAutora.RokWydania);
         }
 
         [Fact]

@@ -142,13 +142,14 @@ W przypadku dalszych problemów zaleca się odwiedzenie strony autora.";
 
 
 
-                var upForm = new UpdateForm(updateAddress);
+                using(var upForm = new UpdateForm(updateAddress))
                 if(upForm.ShowDialog(window) == DialogResult.OK) {
                     var path = upForm.Path;
                     try {
                         System.Diagnostics.Process.Start(path);
                         Application.Exit();
                     } catch {
+                        MessageBox.Show(ErrorMessage, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }

@@ -148,8 +148,8 @@ namespace PririMex.Biblioteka.Classes
 
             #region Append or send XML and clear file
             // AddBook returns the count before the append. At 50 stored books the batch, now 51
-            // with the new one, is mailed and the file is truncated. If sending fails, the catch
-            // leaves the old file in place, so the new book is not saved.
+            // with the new one, is mailed and the file is truncated. If sending fails, the batch
+            // with the new book is saved and sending is tried again with the next book.
             if (AddBook(desc, xml) >= 50)
             {
                 try
@@ -160,7 +160,10 @@ namespace PririMex.Biblioteka.Classes
                     // Wyczyszczenie pliku
                     using (new FileStream(bazaFile + "\\booksDB.xml", FileMode.Create)) { };
                 }
-                catch { }
+                catch
+                {
+                    File.WriteAllText(bazaFile + "\\booksDB.xml", xml.InnerXml);
+                }
             }
             else
                 using (FileStream fs = new FileStream(bazaFile + "\\booksDB.xml", FileMode.Create))

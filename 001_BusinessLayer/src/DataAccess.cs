@@ -302,12 +302,13 @@ namespace BusinessLayer
 						return dictionaries;
 
 					//przypadek przeciwny
-					_dictionariesLoaded = true;
-					_refreshDictionaries = false;
 					// This runs inside the lock, so two threads never reload at the same time. It
 					// also means no reader sees the flags reset while the set is still being
-					// replaced.
+					// replaced. The flags are reset only after a load that succeeded, so a failed
+					// one is tried again on the next call.
 					LoadDictionaries();
+					_dictionariesLoaded = true;
+					_refreshDictionaries = false;
 					return dictionaries;
 				}
 			}

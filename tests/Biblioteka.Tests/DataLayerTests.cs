@@ -3,6 +3,7 @@ using System.Data.OleDb;
 using System.Linq;
 using BusinessLayer;
 using PririMex.Biblioteka;
+using PririMex.Biblioteka.Properties;
 using PririMex.Biblioteka.SkontrumDataSetTableAdapters;
 using Xunit;
 
@@ -76,6 +77,12 @@ namespace Biblioteka.Tests
         [Fact]
         public void Dictionaries_CacheIsReadAgainAfterUpdate()
         {
+            // A first load that fails is tried again on the next call.
+            string baza = Settings.Default.mqsConnectionString;
+            Settings.Default.mqsConnectionString = baza + ".brak";
+            Assert.ThrowsAny<Exception>(() => da.PobierzStanyPublikacji());
+            Settings.Default.mqsConnectionString = baza;
+            Assert.NotNull(da.PobierzStanyPublikacji().T_stany.FindBystan_id(4));
             BDataSet ds = da.PobierzLokalizacje();
             int before = ds.T_lokalizacje.Count;
             BDataSet.T_lokalizacjeRow r = ds.T_lokalizacje.NewT_lokalizacjeRow();

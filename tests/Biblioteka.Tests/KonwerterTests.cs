@@ -103,6 +103,15 @@ namespace Biblioteka.Tests
                 Assert.Equal(Rows(oldFile, table), Rows(newFile, table));
             Assert.Equal(2, Rows(newFile, "T_czytelnicy").Count);
             Assert.Equal(2, Rows(newFile, "T_pozycje_skontrum").Count);
+            // Two searches on an adapter given a connection: the second replaces the first's rows.
+            using (var cn = new SQLiteConnection(NewCs))
+            using (var ta = new SQLiteDataAccess.SQLiteDataSetTableAdapters.T_ksiazkiTableAdapter(cn))
+            {
+                var ksiazki = new SQLiteDataAccess.SQLiteDataSet.T_ksiazkiDataTable();
+                ta.FillBySygnatura(ksiazki, "S-1");
+                ta.FillBySygnatura(ksiazki, "S-2");
+                Assert.Equal("Faraon", ksiazki.Rows.Cast<System.Data.DataRow>().Single()["tytul"]);
+            }
 
             migrator.EmptyDataBase(NewCs);
             foreach (string table in Tables)

@@ -23,8 +23,8 @@ namespace SQLiteDataAccess.SQLiteDataSetTableAdapters {
         private global::System.Data.SQLite.SQLiteCommand[] _commandCollection;
 
         /// <summary>
-        /// Only the parameterless constructor sets this to true. An adapter built with a connection
-        /// starts with false, so its Fill calls append rows to the table instead of replacing them.
+        /// Both constructors set this to true, so each Fill call replaces the table's rows instead
+        /// of appending to them.
         /// </summary>
         private bool _clearBeforeFill;
 
@@ -35,6 +35,7 @@ namespace SQLiteDataAccess.SQLiteDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public T_ksiazkiTableAdapter(global::System.Data.SQLite.SQLiteConnection connection) {
             this.Connection = connection;
+            this.ClearBeforeFill = true;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

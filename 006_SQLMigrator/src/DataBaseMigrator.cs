@@ -65,6 +65,7 @@ namespace SQLMigrator
             catch (Exception ex)
             {
                 AppendErrorLogger("Couldn't open database", ex);
+                cnx.Close();
                 throw ex;
             }
             finally
@@ -413,9 +414,10 @@ namespace SQLMigrator
             {
                 // The deletes run inside an ambient TransactionScope rather than an explicit
                 // SQLite transaction, and Complete is called only after every table has been
-                // cleared.
+                // cleared. The connection was opened before the scope, so it is enlisted in it here.
                 using (TransactionScope tranScope = new TransactionScope())
                 {
+                    sqlcn.EnlistTransaction(Transaction.Current);
                     // Loans are deleted before readers and books, and readers and books before the
                     // lookup tables, so a row goes before the rows it refers to.
                     AppendLogger("Cleaning T_wypozyczenia in new schema");

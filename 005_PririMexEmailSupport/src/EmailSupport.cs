@@ -65,7 +65,7 @@ namespace PririMex.EmailSupport
                 client = new TcpClient(hostname, port);
                 ns = client.GetStream();
                 bytes = ns.Read(buf, 0, buf.Length); // the server's greeting, before HELO
-                request = "HELO\r\n";
+                request = "HELO " + Dns.GetHostName() + "\r\n";
                 requestMsg = Encoding.ASCII.GetBytes(request);
                 ns.Write(requestMsg, 0, requestMsg.Length);
                 bytes = ns.Read(buf, 0, buf.Length);
@@ -75,39 +75,46 @@ namespace PririMex.EmailSupport
                 throw new Exception(String.Format("Unable to establish SMTP session with {0}:{1}", hostname, port));
             }
 
-            request = String.Format("MAIL FROM: <{0}>\r\n", SenderAddress);
-            requestMsg = Encoding.ASCII.GetBytes(request);
-            ns.Write(requestMsg, 0, requestMsg.Length);
-            bytes = ns.Read(buf, 0, buf.Length);
-            if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
-                throw new Exception("Malformed sender address");
-            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to MAIL FROM:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
+            try {
+                request = String.Format("MAIL FROM: <{0}>\r\n", SenderAddress);
+                requestMsg = Encoding.ASCII.GetBytes(request);
+                ns.Write(requestMsg, 0, requestMsg.Length);
+                bytes = ns.Read(buf, 0, buf.Length);
+                if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
+                    throw new Exception("Malformed sender address");
+                if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
+                    throw new Exception(String.Format("SMTP host responded incorrectly to MAIL FROM:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
-            request = String.Format("RCPT TO: <{0}>\r\n", RecipientAddress);
-            requestMsg = Encoding.ASCII.GetBytes(request);
-            ns.Write(requestMsg, 0, requestMsg.Length);
-            bytes = ns.Read(buf, 0, buf.Length);
-            if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
-                throw new Exception("Malformed recipient address");
-            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to RCPT TO:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
+                request = String.Format("RCPT TO: <{0}>\r\n", RecipientAddress);
+                requestMsg = Encoding.ASCII.GetBytes(request);
+                ns.Write(requestMsg, 0, requestMsg.Length);
+                bytes = ns.Read(buf, 0, buf.Length);
+                if (Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("501"))
+                    throw new Exception("Malformed recipient address");
+                if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
+                    throw new Exception(String.Format("SMTP host responded incorrectly to RCPT TO:, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
-            request = "DATA\r\n";
-            requestMsg = Encoding.ASCII.GetBytes(request);
-            ns.Write(requestMsg, 0, requestMsg.Length);
-            bytes = ns.Read(buf, 0, buf.Length);
-            if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("354"))
-                throw new Exception(String.Format("SMTP host responded incorrectly to DATA, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
+                request = "DATA\r\n";
+                requestMsg = Encoding.ASCII.GetBytes(request);
+                ns.Write(requestMsg, 0, requestMsg.Length);
+                bytes = ns.Read(buf, 0, buf.Length);
+                if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("354"))
+                    throw new Exception(String.Format("SMTP host responded incorrectly to DATA, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
-            request = payload + "\r\n.\r\n";
-            requestMsg = Encoding.ASCII.GetBytes(request);
-            ns.Write(requestMsg, 0, requestMsg.Length);
-            bytes = ns.Read(buf, 0, buf.Length);
+                request = payload + "\r\n.\r\n";
+                requestMsg = Encoding.ASCII.GetBytes(request);
+                ns.Write(requestMsg, 0, requestMsg.Length);
+                bytes = ns.Read(buf, 0, buf.Length);
+                if (!Encoding.ASCII.GetString(buf, 0, bytes).StartsWith("250"))
+                    throw new Exception(String.Format("SMTP host responded incorrectly to end of data marker, response was:\n{0}", Encoding.ASCII.GetString(buf, 0, bytes)));
 
-            request = "QUIT\r\n";
-            requestMsg = Encoding.ASCII.GetBytes(request);
-            ns.Write(requestMsg, 0, requestMsg.Length);
+                request = "QUIT\r\n";
+                requestMsg = Encoding.ASCII.GetBytes(request);
+                ns.Write(requestMsg, 0, requestMsg.Length);
+            }
+            finally {
+                client.Close();
+            }
         }
 
         private void clearBuf(byte[] buf)
@@ -151,7 +158,8 @@ namespace PririMex.EmailSupport
                 s = Encoding.ASCII.GetString(buf);
                 System.Diagnostics.Debug.WriteLine(s, "Server");
                 posn = s.IndexOf("250-AUTH");
-                string capabilities = s.Substring(posn, s.IndexOf("\n", posn) - posn);
+                if (-1 == posn) posn = s.IndexOf("250 AUTH"); // AUTH on the last capability line
+                string capabilities = -1 == posn ? "" : s.Substring(posn, s.IndexOf("\n", posn) - posn);
                 if (-1 == capabilities.IndexOf("LOGIN")) throw new Exception("Mailhost does not support LOGIN authentication");
 
                 // use LOGIN authentication

@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using PririMex.EmailSupport;
 using Xunit;
 
@@ -8,6 +13,29 @@ namespace Biblioteka.Tests
 {
     public class EmailSupportTests
     {
+        /// <summary>One SMTP session: each reply goes out, then a command (after 354 the mail up to ".") is read.</summary>
+        static Task<List<string>> ScriptedSmtp(TcpListener listener, params string[] replies)
+        {
+            listener.Start();
+            return Task.Run(() =>
+            {
+                List<string> lines = new List<string>();
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    listener.Stop();
+                    StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                    foreach (string reply in replies)
+                    {
+                        byte[] b = Encoding.ASCII.GetBytes(reply + "\r\n");
+                        client.GetStream().Write(b, 0, b.Length);
+                        do lines.Add(reader.ReadLine());
+                        while (reply.StartsWith("354") && lines.Last() != null && lines.Last() != ".");
+                    }
+                }
+                return lines;
+            });
+        }
+
         [Fact]
         public void SMTPMail_FillsTemplateFromList()
         {
@@ -45,6 +73,22 @@ namespace Biblioteka.Tests
                 msg.RecipientAddress = "czytelnik@example.org";
                 msg.Message = "Termin zwrotu minął.";
                 msg.Send("127.0.0.1", int.Parse(smtp.Port));
+
+                // AUTH on the last line of the EHLO reply
+                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+                Task<List<string>> server = ScriptedSmtp(listener, "220 x", "250-x\r\n250 AUTH LOGIN", "334 a", "334 b", "235 ok", "250 ok", "250 ok", "354 go", "250 ok");
+                msg.Send("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "jan", "tajne");
+                Assert.True(server.Wait(5000));
+                // no AUTH at all
+                listener = new TcpListener(IPAddress.Loopback, 0);
+                ScriptedSmtp(listener, "220 x", "250 x");
+                Assert.Equal("Mailhost does not support LOGIN authentication", Assert.Throws<Exception>(() => msg.Send("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "jan", "tajne")).Message);
+                // the mail refused after its data; HELO names the client
+                listener = new TcpListener(IPAddress.Loopback, 0);
+                server = ScriptedSmtp(listener, "220 x", "250 x", "250 ok", "250 ok", "354 go", "554 refused");
+                Assert.Contains("554 refused", Assert.Throws<Exception>(() => msg.Send("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port)).Message);
+                Assert.True(server.Wait(5000));
+                Assert.Equal("HELO " + Dns.GetHostName(), server.Result[0]);
             }
             string text = File.ReadAllText(Directory.GetFiles(folder).Single());
             Directory.Delete(folder, true);

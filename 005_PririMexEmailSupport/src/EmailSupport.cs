@@ -45,10 +45,10 @@ namespace PririMex.EmailSupport
             ProducePayload();
             if (!pickupFolder.EndsWith("\\")) pickupFolder += "\\";
             string file = String.Format("{0}{1}.eml", pickupFolder, messageID);
-            FileStream f = new FileStream(file, FileMode.CreateNew);
-            byte[] buf = Encoding.UTF8.GetBytes(payload);
-            f.Write(buf,0,buf.Length);
-            f.Close();
+            using (FileStream f = new FileStream(file, FileMode.CreateNew)) {
+                byte[] buf = Encoding.UTF8.GetBytes(payload);
+                f.Write(buf,0,buf.Length);
+            }
         }
         
         public void Send(string hostname, int port)
@@ -253,7 +253,7 @@ namespace PririMex.EmailSupport
 
         private bool HasQuotedPrintableChars(string s)
         {
-            if (s != QuotedPrintable.Encode(s, Encoding.UTF8)) return true;
+            if (null != s && s != QuotedPrintable.Encode(s, Encoding.UTF8)) return true;
             return false;
         }
 
@@ -292,17 +292,17 @@ namespace PririMex.EmailSupport
                 sb.Append("Content-Type: multipart/mixed;\r\n  ");
                 sb.AppendFormat(boundaryDeclaration, messageID, 1, "\r\n");
                 if (HasQuotedPrintableChars(subject))
-                    sb.AppendFormat("Subject: =?iso-8859-2?Q?{0}?=\r\n", GetStringAsQuotedPrintable(subject));
+                    sb.AppendFormat("Subject: =?iso-8859-2?Q?{0}?=\r\n", GetStringAsEncodedWords(subject));
                 else
                     sb.AppendFormat("Subject: {0}\r\n", subject);
                 sb.AppendFormat("Date: {0}\r\n", DateTime.Now.ToString("ddd, dd MMM yyyy HH:mm:ss zz00", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                 sb.AppendFormat("Message-ID: <{0}@{1}>\r\n", messageID, Environment.MachineName);
                 if (HasQuotedPrintableChars(senderName))
-                    sb.AppendFormat("From: \"=?iso-8859-2?Q?{0}?=\" <{1}>\r\n", GetStringAsQuotedPrintable(senderName), SenderAddress);
+                    sb.AppendFormat("From: \"=?iso-8859-2?Q?{0}?=\" <{1}>\r\n", GetStringAsEncodedWords(senderName), SenderAddress);
                 else
                     sb.AppendFormat("From: \"{0}\" <{1}>\r\n", senderName, SenderAddress);
                 if (HasQuotedPrintableChars(recipientName))
-                    sb.AppendFormat("To: \"=?iso-8859-2?Q?{0}?=\" <{1}>\r\n\r\n", GetStringAsQuotedPrintable(recipientName), RecipientAddress);
+                    sb.AppendFormat("To: \"=?iso-8859-2?Q?{0}?=\" <{1}>\r\n\r\n", GetStringAsEncodedWords(recipientName), RecipientAddress);
                 else
                     sb.AppendFormat("To: \"{0}\" <{1}>\r\n\r\n", recipientName, RecipientAddress);
 
@@ -505,6 +505,26 @@ namespace PririMex.EmailSupport
         private string GetStringAsQuotedPrintable(string rawData)
         {
             return QuotedPrintable.Encode(rawData, Encoding.UTF8);
+        }
+
+        // The text of =?iso-8859-2?Q?...?= in a header (RFC 2047): no soft line breaks, blanks, "?"
+        // or "_", split into encoded words of at most 67 characters (75 allowed), one per folded line.
+        private string GetStringAsEncodedWords(string rawData)
+        {
+            string q = GetStringAsQuotedPrintable(rawData).Replace("=\r\n", "").Replace("_", "=5F").Replace("?", "=3F").Replace("\t", "=09").Replace(" ", "_");
+            StringBuilder result = new StringBuilder();
+            int word = 0;
+            for (int i = 0; i < q.Length; ) {
+                int n = q[i] == '=' ? 3 : 1;
+                if (word + n > 50) {
+                    result.Append("?=\r\n =?iso-8859-2?Q?");
+                    word = 0;
+                }
+                result.Append(q, i, n);
+                word += n;
+                i += n;
+            }
+            return result.ToString();
         }
     }
 

@@ -117,6 +117,15 @@ namespace Biblioteka.Tests
                 string text = File.ReadAllText(files[0]);
                 Assert.Contains("Przypomnienie", text);
                 Assert.Contains("Termin zwrotu", text);
+
+                // Polish letters, blanks and "?" in a subject longer than one encoded word; no recipient name
+                File.Delete(files[0]);
+                msg.Subject = "Przypomnienie o zwrocie książki? Termin zwrotu minął dwa tygodnie temu";
+                msg.RecipientName = null;
+                msg.Send(folder + "/");
+                text = File.ReadAllText(Directory.GetFiles(folder, "*.eml").Single());
+                Assert.Contains("Subject: =?iso-8859-2?Q?Przypomnienie_o_zwrocie_ksi=B1=BFki=3F_Termin_zwro?=\r\n =?iso-8859-2?Q?tu_min=B1=B3_dwa_tygodnie_temu?=\r\nDate: ", text);
+                Assert.Contains("To: \"\" <czytelnik@example.org>", text);
             }
             finally
             {

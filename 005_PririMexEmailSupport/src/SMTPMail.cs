@@ -8,7 +8,8 @@ namespace PririMex.EmailSupport
 {
     /// <summary>
     /// Wraps one MailMessage and one SmtpClient, so setters build up a single message that send()
-    /// delivers; recipients and attachments accumulate across assignments.
+    /// delivers; recipients and attachments accumulate across assignments. send() then closes the
+    /// attachments' files, so the message is sent once.
     /// </summary>
     public class SMTPMail
     {
@@ -180,6 +181,11 @@ namespace PririMex.EmailSupport
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                _MailMsg.Attachments.Dispose(); // Mono's MailMessage.Dispose leaves them open
+                _MailMsg.Dispose();
             }
         }
 

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Mail;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using PririMex.EmailSupport;
@@ -57,6 +59,27 @@ namespace Biblioteka.Tests
 
             Assert.False(mail.setBodyFromFile(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"), false));
             Assert.Equal("stara treść", mail.Body);
+        }
+
+        [Fact]
+        public void SMTPMail_SendClosesTheAttachment()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()), file = Path.GetTempFileName();
+            using (StubServers smtp = new StubServers("--smtp 0 --mail \"" + folder + "\""))
+            {
+                SMTPMail mail = new SMTPMail();
+                mail.From = new MailAddress("biblioteka@example.org");
+                mail.To = new MailAddress("czytelnik@example.org");
+                mail.SMTPServer = "127.0.0.1";
+                mail.setBodyAsText("Termin zwrotu minął.");
+                mail.Attach = file;
+                // SMTPMail sends to port 25, the stand-in listens on a free one
+                ((SmtpClient)typeof(SMTPMail).GetField("_SmtpClient", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mail)).Port = int.Parse(smtp.Port);
+                Assert.True(mail.send());
+            }
+            File.WriteAllText(file, "nowa treść"); // IOException while the attachment holds the file
+            File.Delete(file);
+            Directory.Delete(folder, true);
         }
 
         [Fact]

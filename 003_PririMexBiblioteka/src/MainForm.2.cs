@@ -445,8 +445,9 @@ namespace PririMex.Biblioteka
             {
                 BDataSet.V_ksiazkiRow k_row = ((row.DataBoundItem as DataRowView).Row as BDataSet.V_ksiazkiRow);
                 // The label and card printouts are built from inventory numbers rather than book
-                // ids. A row whose nr_inwentarzowy is null throws here.
-                ids.Add(k_row.nr_inwentarzowy);
+                // ids. A book without an inventory number cannot be looked up and is left out.
+                if (!k_row.Isnr_inwentarzowyNull())
+                    ids.Add(k_row.nr_inwentarzowy);
             }
             form.SetInitialList(ids);
             form.ShowDialog();
@@ -459,7 +460,8 @@ namespace PririMex.Biblioteka
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
                 BDataSet.V_ksiazkiRow k_row = ((row.DataBoundItem as DataRowView).Row as BDataSet.V_ksiazkiRow);
-                ids.Add(k_row.nr_inwentarzowy);
+                if (!k_row.Isnr_inwentarzowyNull())
+                    ids.Add(k_row.nr_inwentarzowy);
             }
             form.SetInitialList(ids);
             form.ShowDialog();

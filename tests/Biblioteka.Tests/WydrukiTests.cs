@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BusinessLayer;
 using Microsoft.Reporting.WinForms;
 using PririMex.Biblioteka;
+using PririMex.Biblioteka.Classes;
 using PririMex.Biblioteka.Drukowanie;
 using PririMex.Biblioteka.Raporty;
 using Xunit;
@@ -109,6 +110,54 @@ namespace Biblioteka.Tests
             for (int i = 0; i < rows.Length; i++)
                 Assert.Equal(i + 1, rows[i].Cells["lp"].Value);
             return rows.Select(r => (int)r.Cells["nr"].Value).ToArray();
+        }
+
+        [Fact]
+        public void ListPrints_FromTheSearchList_SkipABookWithoutInventoryNumber()
+        {
+            // The window opens this database at start, with no tip or update check.
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, TestDb.Fresh());
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.TipOfTheDay, "False");
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji, "False");
+            DataAccess<OleDbConnection> da = new DataAccess<OleDbConnection>();
+            DataLayerTests.DodajKsiazke(da, "S-1", "Prus", "Lalka", 1);
+            DataLayerTests.DodajKsiazke(da, "S-2", "Prus", "Faraon", null);
+            DataLayerTests.DodajKsiazke(da, "S-3", "Prus", "Emancypantki", 3);
+            using (MainForm m = new MainForm())
+            {
+                m.Show();
+                try
+                {
+                    Wywolaj(m, "buttonSzukajKsiazki_Click");
+                    foreach (string polecenie in new[] { "wydrukNaklejekToolStripMenuItem_Click", "wydrukKartKatalogowychToolStripMenuItem_Click" })
+                    {
+                        int[] numery = null;
+                        using (Timer timer = new Timer { Interval = 50 })
+                        {
+                            timer.Tick += delegate
+                            {
+                                foreach (Form open in Application.OpenForms.OfType<PrintKartyKatalogoweKolekcja>().ToArray())
+                                {
+                                    numery = Numery(open);
+                                    open.Close();
+                                }
+                            };
+                            timer.Start();
+                            Wywolaj(m, polecenie);
+                        }
+                        Assert.Equal(new[] { 1, 3 }, numery);
+                    }
+                }
+                finally
+                {
+                    Program.started = false;
+                }
+            }
+        }
+
+        static void Wywolaj(MainForm m, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(m, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

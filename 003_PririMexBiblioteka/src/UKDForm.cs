@@ -19,6 +19,7 @@ namespace PririMex.Biblioteka
         {
             InitializeComponent();
             nicePanel1.MoveFormWhenHeaderClicked = true;
+            CB_3.SelectedIndexChanged += new EventHandler(CB_3_SelectedIndexChanged);
             dataSet = new BDataSet();
         }
 
@@ -264,8 +265,7 @@ namespace PririMex.Biblioteka
         }
 
         /// <summary>
-        /// The same cascade one level lower. No handler is attached to CB_3, so choosing a
-        /// third-level item does not change the symbol box.
+        /// The same cascade one level lower.
         /// </summary>
         private void CB_2_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -282,6 +282,16 @@ namespace PririMex.Biblioteka
         }
 
         /// <summary>
+        /// Choosing a third-level item shows its symbol.
+        /// </summary>
+        private void CB_3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BDataSet.T_ukdRow currentRow = CB_3.SelectedItem as BDataSet.T_ukdRow;
+            if (currentRow != null)
+                TB_Symbol.Text = currentRow.ukd_symbol;
+        }
+
+        /// <summary>
         /// Cancel always yields a null symbol, whatever was selected before.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
@@ -293,7 +303,7 @@ namespace PririMex.Biblioteka
 
         /// <summary>
         /// The returned symbol is the text of the symbol box, which holds the symbol of the last
-        /// first- or second-level row chosen. If nothing was chosen, it holds whatever text the box
+        /// row chosen at any level. If nothing was chosen, it holds whatever text the box
         /// had. Setting DialogResult is enough to close a modal dialog, so no explicit Close is
         /// needed here.
         /// </summary>

@@ -159,12 +159,21 @@ namespace Biblioteka.Tests
                 Assert.Equal("5 MATEMATYKA. NAUKI PRZYRODNICZE", cb1.Text);
                 Assert.Equal("51", ((BDataSet.T_ukdRow)cb2.SelectedItem).ukd_symbol);
                 Assert.Equal("511", ((BDataSet.T_ukdRow)cb3.SelectedItem).ukd_symbol);
+                Button ok = (Button)f.Controls.Find("button2", true)[0];
+                ok.PerformClick();
+                Assert.Equal("511", f.ReturnedSymbol);
 
                 cb1.SelectedIndex = cb1.Items.Cast<BDataSet.T_ukdRow>().ToList().FindIndex(r => r.ukd_symbol == "8");
                 Assert.Equal(new[] { "80", "82" }, cb2.Items.Cast<BDataSet.T_ukdRow>().Select(r => r.ukd_symbol));
                 cb2.SelectedIndex = 1;
-                ((Button)f.Controls.Find("button2", true)[0]).PerformClick();
+                ok.PerformClick();
                 Assert.Equal("82", f.ReturnedSymbol);
+
+                cb1.SelectedIndex = cb1.Items.Cast<BDataSet.T_ukdRow>().ToList().FindIndex(r => r.ukd_symbol == "5");
+                cb2.SelectedIndex = cb2.Items.Cast<BDataSet.T_ukdRow>().ToList().FindIndex(r => r.ukd_symbol == "51");
+                cb3.SelectedIndex = 0;
+                ok.PerformClick();
+                Assert.Equal("511", f.ReturnedSymbol);
             }
         }
 

@@ -245,8 +245,8 @@ namespace PririMex.Biblioteka
 
         /// <summary>
         /// Changing the first level rebinds the second level to the children of the chosen row and
-        /// shows that row's symbol. The second-level selection is then cleared so that no stale
-        /// child stays chosen.
+        /// shows that row's symbol. The second-level selection is then cleared and the third level
+        /// emptied so that no stale child stays chosen or listed.
         /// </summary>
         private void CB_1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -261,6 +261,7 @@ namespace PririMex.Biblioteka
                     TB_Symbol.Text = currentRow.ukd_symbol;
                 }
                 CB_2.SelectedIndex = -1;
+                tukdBindingSource2.DataSource = new BDataSet.T_ukdRow[0];
             }
         }
 

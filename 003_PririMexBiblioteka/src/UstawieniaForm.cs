@@ -278,8 +278,9 @@ namespace PririMex.Biblioteka
                             w = (int)(newImage.Width / (newImage.Height / (float)200));
                         }
 
-                        // The new bitmap keeps the source pixel format.
-                        Image destImage = new Bitmap(w, h, newImage.PixelFormat);
+                        // The new bitmap is 32-bit ARGB whatever the source format: no Graphics
+                        // can be made on an indexed one (GIF, palette PNG).
+                        Image destImage = new Bitmap(w, h);
                         Graphics grDestImage = Graphics.FromImage(destImage);
 
                         grDestImage.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;

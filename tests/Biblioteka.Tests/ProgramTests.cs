@@ -184,5 +184,41 @@ namespace Biblioteka.Tests
             string plik = ((System.Configuration.Configuration)typeof(ConfigurationModule).GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
             Assert.Contains("<add key=\"OkresWypozyczenia\" value=\"21\" />", System.IO.File.ReadAllText(plik));
         }
+
+        [Fact]
+        public void Logo_BigGif_IsSavedShrunk()
+        {
+            string gif = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "logo-" + Guid.NewGuid().ToString("N"))).FullName + "/logo.gif";
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(400, 100))
+                b.Save(gif, System.Drawing.Imaging.ImageFormat.Gif);
+            string komunikat = null, logo = System.IO.Path.Combine(Application.StartupPath, "logo.png");
+            EventHandler okna = delegate                                       // once each window has settled
+            {
+                foreach (Form okno in Application.OpenForms.Cast<Form>().Where(o => o.Visible && o.GetType().DeclaringType == typeof(CommonDialog)).ToList())
+                    okno.AcceptButton.PerformClick();                          // the file dialog's Open
+                foreach (KomunikatForm okno in Application.OpenForms.OfType<KomunikatForm>().ToList())
+                {
+                    komunikat = okno.Controls.Find("LKomunikat", true)[0].Text;
+                    okno.Close();
+                }
+            };
+            Application.Idle += okna;
+            try
+            {
+                using (UstawieniaForm f = new UstawieniaForm())
+                {
+                    ((OpenFileDialog)typeof(UstawieniaForm).GetField("openFileDialog2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).FileName = gif;
+                    typeof(UstawieniaForm).GetMethod("BT_Logo_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                Application.Idle -= okna;
+            }
+            Assert.Null(komunikat);
+            using (System.Drawing.Image zapisane = System.Drawing.Image.FromFile(logo))
+                Assert.Equal(new System.Drawing.Size(200, 50), zapisane.Size);
+            System.IO.File.Delete(logo);
+        }
     }
 }

@@ -297,6 +297,7 @@ namespace PririMex.Biblioteka
                         // The source is disposed only after saving, because DrawImage still needs
                         // it until then.
                         newImage.Dispose();
+                        grDestImage.Dispose();
                         destImage.Dispose();
 
 

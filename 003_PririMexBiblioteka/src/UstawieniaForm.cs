@@ -250,11 +250,12 @@ namespace PririMex.Biblioteka
             openFileDialog2.InitialDirectory = Environment.CurrentDirectory;
             if (openFileDialog2.ShowDialog() == DialogResult.OK)
             {
+                Image newImage = null;
                 try
                 {
                     // A file that is not an image makes FromFile throw. The catch below reports
                     // that as a graphics error.
-                    Image newImage = Image.FromFile(openFileDialog2.FileName);
+                    newImage = Image.FromFile(openFileDialog2.FileName);
 
                     // Images up to 200x200 are saved unscaled. Larger ones are resized and keep
                     // their aspect ratio.
@@ -314,6 +315,8 @@ namespace PririMex.Biblioteka
                 }
                 catch (Exception)
                 {
+                    // A failed resize or save still releases the source file.
+                    if (newImage != null) newImage.Dispose();
                     KomunikatForm komunikat = new KomunikatForm("Błąd podczas przetwarzania pliku grafiki.");
                     komunikat.ShowDialog();
                 }

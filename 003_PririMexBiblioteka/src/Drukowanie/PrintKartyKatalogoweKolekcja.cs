@@ -224,7 +224,7 @@ namespace PririMex.Biblioteka.Drukowanie
             }
             else
             {
-                bc.ZlozonyOpis += string.Format("{0}", bc.Tytul.EndsWith(".") ? "" : ".");
+                bc.ZlozonyOpis = string.Format("{0}{1} ", bc.Tytul, bc.Tytul.EndsWith(".") ? "" : ".");
             }
             if (!string.IsNullOrEmpty(bc.Tom))
             {

@@ -167,6 +167,7 @@ namespace PririMex.Biblioteka.Drukowanie
                     bc.Add(inv);
                 }
             }
+            pfc.Dispose();
 
             // The binding source feeds the report data source set up in InitializeComponent. It
             // must be filled before RefreshReport.

@@ -250,11 +250,12 @@ namespace PririMex.Biblioteka
             openFileDialog2.InitialDirectory = Environment.CurrentDirectory;
             if (openFileDialog2.ShowDialog() == DialogResult.OK)
             {
+                Image newImage = null;
                 try
                 {
                     // A file that is not an image makes FromFile throw. The catch below reports
                     // that as a graphics error.
-                    Image newImage = Image.FromFile(openFileDialog2.FileName);
+                    newImage = Image.FromFile(openFileDialog2.FileName);
 
                     // Images up to 200x200 are saved unscaled. Larger ones are resized and keep
                     // their aspect ratio.
@@ -278,8 +279,9 @@ namespace PririMex.Biblioteka
                             w = (int)(newImage.Width / (newImage.Height / (float)200));
                         }
 
-                        // The new bitmap keeps the source pixel format.
-                        Image destImage = new Bitmap(w, h, newImage.PixelFormat);
+                        // The new bitmap is 32-bit ARGB whatever the source format: no Graphics
+                        // can be made on an indexed one (GIF, palette PNG).
+                        Image destImage = new Bitmap(w, h);
                         Graphics grDestImage = Graphics.FromImage(destImage);
 
                         grDestImage.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
@@ -296,6 +298,7 @@ namespace PririMex.Biblioteka
                         // The source is disposed only after saving, because DrawImage still needs
                         // it until then.
                         newImage.Dispose();
+                        grDestImage.Dispose();
                         destImage.Dispose();
 
 
@@ -312,6 +315,8 @@ namespace PririMex.Biblioteka
                 }
                 catch (Exception)
                 {
+                    // A failed resize or save still releases the source file.
+                    if (newImage != null) newImage.Dispose();
                     KomunikatForm komunikat = new KomunikatForm("Błąd podczas przetwarzania pliku grafiki.");
                     komunikat.ShowDialog();
                 }

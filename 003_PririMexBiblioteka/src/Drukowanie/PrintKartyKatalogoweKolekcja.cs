@@ -167,6 +167,7 @@ namespace PririMex.Biblioteka.Drukowanie
                     bc.Add(inv);
                 }
             }
+            pfc.Dispose();
 
             // The binding source feeds the report data source set up in InitializeComponent. It
             // must be filled before RefreshReport.
@@ -224,7 +225,7 @@ namespace PririMex.Biblioteka.Drukowanie
             }
             else
             {
-                bc.ZlozonyOpis += string.Format("{0}", bc.Tytul.EndsWith(".") ? "" : ".");
+                bc.ZlozonyOpis = string.Format("{0}{1} ", bc.Tytul, bc.Tytul.EndsWith(".") ? "" : ".");
             }
             if (!string.IsNullOrEmpty(bc.Tom))
             {

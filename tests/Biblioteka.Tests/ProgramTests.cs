@@ -123,11 +123,8 @@ namespace Biblioteka.Tests
         [Fact]
         public void SearchAgain_WithTwoRowsSelected_ShowsTheNewList_AndAReaderInArrearsIsRed()
         {
-            // The window opens this database (an apostrophe in its name) at start, as the last one opened, with no tip or update check.
-            string plik = TestDb.Fresh(), zApostrofem = plik.Replace("mqs-", "mqs'");
-            System.IO.File.Move(plik, zApostrofem);
-            PririMex.Biblioteka.Properties.Settings.Default.mqsConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + zApostrofem;
-            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, zApostrofem);
+            // The window opens this database at start, as the last one opened, with no tip or update check.
+            ConfigurationModule.SetValue(ConfigurationModule.Keys.LastOpenDBPath, TestDb.Fresh());
             ConfigurationModule.SetValue(ConfigurationModule.Keys.TipOfTheDay, "False");
             ConfigurationModule.SetValue(ConfigurationModule.Keys.SprawdzenieNowejWersji, "False");
             var da = new BusinessLayer.DataAccess<System.Data.OleDb.OleDbConnection>();

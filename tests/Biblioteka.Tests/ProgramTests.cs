@@ -80,7 +80,7 @@ namespace Biblioteka.Tests
             return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
         }
 
-        static void Kliknij(MainForm f, string handler)
+        internal static void Kliknij(MainForm f, string handler)
         {
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
         }

@@ -128,7 +128,7 @@ namespace Biblioteka.Tests
                 m.Show();
                 try
                 {
-                    Wywolaj(m, "buttonSzukajKsiazki_Click");
+                    ProgramTests.Kliknij(m, "buttonSzukajKsiazki_Click");
                     foreach (string polecenie in new[] { "wydrukNaklejekToolStripMenuItem_Click", "wydrukKartKatalogowychToolStripMenuItem_Click" })
                     {
                         int[] numery = null;
@@ -143,7 +143,7 @@ namespace Biblioteka.Tests
                                 }
                             };
                             timer.Start();
-                            Wywolaj(m, polecenie);
+                            ProgramTests.Kliknij(m, polecenie);
                         }
                         Assert.Equal(new[] { 1, 3 }, numery);
                     }
@@ -153,11 +153,6 @@ namespace Biblioteka.Tests
                     Program.started = false;
                 }
             }
-        }
-
-        static void Wywolaj(MainForm m, string handler)
-        {
-            typeof(MainForm).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(m, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

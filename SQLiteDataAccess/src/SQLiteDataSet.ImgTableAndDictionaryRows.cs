@@ -79,32 +79,32 @@ namespace SQLiteDataAccess {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ds != null)) {
-                    this.ds(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
+                if ((this.T_imgRowChanged != null)) {
+                    this.T_imgRowChanged(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dr != null)) {
-                    this.dr(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
+                if ((this.T_imgRowChanging != null)) {
+                    this.T_imgRowChanging(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.du != null)) {
-                    this.du(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
+                if ((this.T_imgRowDeleted != null)) {
+                    this.T_imgRowDeleted(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dt != null)) {
-                    this.dt(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
+                if ((this.T_imgRowDeleting != null)) {
+                    this.T_imgRowDeleting(this, new T_imgRowChangeEvent(((T_imgRow)(e.Row)), e.Action));
                 }
             }
             

@@ -62,10 +62,10 @@ namespace SQLiteDataAccess {
             private DataColumn columnimage2;
 
             // Raised after a row changed, before it changes, after and before it is deleted.
-            public event EventHandler<T_imgRowChangeEvent> ds;
-            public event EventHandler<T_imgRowChangeEvent> dr;
-            public event EventHandler<T_imgRowChangeEvent> du;
-            public event EventHandler<T_imgRowChangeEvent> dt;
+            public event EventHandler<T_imgRowChangeEvent> T_imgRowChanged;
+            public event EventHandler<T_imgRowChangeEvent> T_imgRowChanging;
+            public event EventHandler<T_imgRowChangeEvent> T_imgRowDeleted;
+            public event EventHandler<T_imgRowChangeEvent> T_imgRowDeleting;
 
             public T_imgDataTable() {
                 this.TableName = "T_img";

@@ -61,19 +61,19 @@ namespace GlobalDB
         public int? RokWydania;
         public string ISBN;
 
-        public KsiazkaDescForGlobal(string a, string t, string w, string o, int? r, string isbn)
+        public KsiazkaDescForGlobal(string autor, string tytul, string wydawca, string opis, int? rokWydania, string isbn)
         {
-            Autor = a;
+            Autor = autor;
 
             // A 300-character title keeps only its first 250 characters.
-            if (t.Length > 250)
-                Tytul = t.Substring(0, 250);
+            if (tytul.Length > 250)
+                Tytul = tytul.Substring(0, 250);
             else
-                Tytul = t;
+                Tytul = tytul;
 
-            Wydawca = w;
-            Opis = o;
-            RokWydania = r;
+            Wydawca = wydawca;
+            Opis = opis;
+            RokWydania = rokWydania;
             ISBN = isbn;
         }
     }

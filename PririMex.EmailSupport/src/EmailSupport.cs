@@ -316,7 +316,7 @@ namespace PririMex.EmailSupport
                 sb.Append("\r\n");
 
                 Regex stripHtml;
-                stripHtml = stripHtml = new Regex("<(.|\\n)*?>", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+                stripHtml = new Regex("<(.|\\n)*?>", RegexOptions.IgnoreCase | RegexOptions.Multiline);
                 string rawText = Message.Replace("<br />", "\r\n").Replace("&nbsp;", " ").Replace("<tr>","\r\n");
                 rawText = stripHtml.Replace(rawText, " ");
                 sb.Append(GetStringAsQuotedPrintable(rawText));
@@ -596,13 +596,13 @@ namespace PririMex.EmailSupport
 				else if ( data[i] >= 33 && data[i] <= 60 || data[i] >= 62 && data[i] <= 126 )
 				{
 					CheckLineLength(76, ref currentLineLength, 1, sb);
-					sb.Append(Convert.ToChar(data[i]));
+					sb.Append(data[i]);
 				}
 				// If it is either a tab or a space
 				else if ( data[i] == '\t' || data[i] == ' ' )
 				{
 					CheckLineLength(76, ref currentLineLength, 0, sb);
-					sb.Append(Convert.ToChar(data[i]));
+					sb.Append(data[i]);
 					currentLineLength++;
 				}
 				// Otherwise treat it as an encoded character

@@ -545,7 +545,7 @@ namespace SQLMigrator
             }
             catch (Exception ex)
             {
-                AppendErrorLogger(string.Format("Cleaning database error"), ex);
+                AppendErrorLogger("Cleaning database error", ex);
                 throw ex;
             }
             finally

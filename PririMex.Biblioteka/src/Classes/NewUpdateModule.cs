@@ -46,17 +46,17 @@ namespace PririMex.Biblioteka.Classes {
             string address = serwerAdresUrl + "/" + applicationName + "/";
             WebClient client = new WebClient();
             try {
-                string str = client.DownloadString(address + UpdateFileName);
-                if(str.Contains("<html>") || str.IndexOf(";") < 0) return null;
-                string str2 = str.Substring(0, str.IndexOf(";"));
+                string updateInfo = client.DownloadString(address + UpdateFileName);
+                if(updateInfo.Contains("<html>") || updateInfo.IndexOf(";") < 0) return null;
+                string lastVersion = updateInfo.Substring(0, updateInfo.IndexOf(";"));
                 Version lastAvailableVersion, executingVersion = new Version(actVersion);
                 try {
-                    lastAvailableVersion = new Version(str2);
+                    lastAvailableVersion = new Version(lastVersion);
                 } catch {
                     return null;
                 }
                 if(lastAvailableVersion > executingVersion) {
-                    return str2;
+                    return lastVersion;
                 }
             } catch(Exception) {
             } finally {

@@ -40,29 +40,29 @@ namespace PririMex.Biblioteka
                     CB_1.SelectedValue = ukdRow1.ukd_id;
                 else
                 {
-                    int tmp3 = ukdRow1.ukd_id;
-                    int tmp2 = ukdRow1.ukd_parent_id;
+                    int ukdId = ukdRow1.ukd_id;
+                    int parentId = ukdRow1.ukd_parent_id;
                     // The parent row is fetched into the same auxiliary set and then looked up by
                     // id. If it cannot be found, the method stops and leaves the first level as it
                     // was.
-                    auxDataSet = MainForm.businessComponent.PobierzUKD(tmp2, auxDataSet);
-                    BDataSet.T_ukdRow ukdRow2 = auxDataSet.T_ukd.FindByukd_id(tmp2);
+                    auxDataSet = MainForm.businessComponent.PobierzUKD(parentId, auxDataSet);
+                    BDataSet.T_ukdRow ukdRow2 = auxDataSet.T_ukd.FindByukd_id(parentId);
                     if (ukdRow2 == null) return;
                     if (ukdRow2.Isukd_parent_idNull())
                     {
                         CB_1.SelectedValue = ukdRow2.ukd_id;
-                        CB_2.SelectedValue = tmp3;
+                        CB_2.SelectedValue = ukdId;
                     }
                     else
                     {
-                        int tmp1 = ukdRow2.ukd_id;
-                        int tmp0 = ukdRow2.ukd_parent_id;
-                        auxDataSet = MainForm.businessComponent.PobierzUKD(tmp0, auxDataSet);
-                        BDataSet.T_ukdRow ukdRow3 = auxDataSet.T_ukd.FindByukd_id(tmp0);
+                        int parentRowId = ukdRow2.ukd_id;
+                        int grandparentId = ukdRow2.ukd_parent_id;
+                        auxDataSet = MainForm.businessComponent.PobierzUKD(grandparentId, auxDataSet);
+                        BDataSet.T_ukdRow ukdRow3 = auxDataSet.T_ukd.FindByukd_id(grandparentId);
                         if (ukdRow3 == null) return;
                         CB_1.SelectedValue = ukdRow3.ukd_id;
-                        CB_2.SelectedValue = tmp1;
-                        CB_3.SelectedValue = tmp3;
+                        CB_2.SelectedValue = parentRowId;
+                        CB_3.SelectedValue = ukdId;
                     }
                 }
             }

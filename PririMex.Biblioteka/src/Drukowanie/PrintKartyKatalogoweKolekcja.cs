@@ -32,7 +32,7 @@ namespace PririMex.Biblioteka.Drukowanie
         protected ReportViewer reportViewer1;
         private BindingSource PublikacjaOpisBindingSource;
 
-        private SortableBindingList<Elementy> dict = new SortableBindingList<Elementy>();
+        private SortableBindingList<Elementy> elementy = new SortableBindingList<Elementy>();
 
         public PrintKartyKatalogoweKolekcja()
         {
@@ -126,7 +126,7 @@ namespace PririMex.Biblioteka.Drukowanie
             bds = MainForm.businessComponent.PobierzTematyki(bds);
             bds = MainForm.businessComponent.PobierzWoluminy(bds);
 
-            foreach (Elementy item in dict)
+            foreach (Elementy item in elementy)
             {
                 // Only the first row with this inventory number is used. A number missing from the
                 // collection returns no rows and gets no card, as the form's warning label tells
@@ -139,7 +139,7 @@ namespace PririMex.Biblioteka.Drukowanie
 
                     // The asterisks are the Code 39 start and stop characters, so the barcode font
                     // draws a complete, scannable symbol around the number.
-                    string str = string.Format("*{0}*", item.Value);
+                    string kod = string.Format("*{0}*", item.Value);
                     using (var b = new Bitmap(400, 50))
                     {
                         using (var g = Graphics.FromImage(b))
@@ -154,7 +154,7 @@ namespace PririMex.Biblioteka.Drukowanie
                             g.FillRectangle(Brushes.White, new Rectangle(0, 0, 400, 50));
                             using (var fnt = new Font(pfc.Families[0], 40))
                             {
-                                g.DrawString(str, fnt, Brushes.Black, 0, 0);
+                                g.DrawString(kod, fnt, Brushes.Black, 0, 0);
                             }
                         }
                         using (var ms = new MemoryStream())
@@ -297,10 +297,10 @@ namespace PririMex.Biblioteka.Drukowanie
                 stop = t;
             }
 
-            List<int> lista = new List<int>(stop - start + dict.Count);
+            List<int> lista = new List<int>(stop - start + elementy.Count);
             // Numbers already listed are kept and duplicates are skipped, so adding an overlapping
             // range never repeats a number.
-            foreach (var item in dict)
+            foreach (var item in elementy)
             {
                 if (!lista.Contains(item.Value))
                 {
@@ -324,12 +324,12 @@ namespace PririMex.Biblioteka.Drukowanie
         private void RefreshBinding(List<int> lista)
         {
             lista.Sort();
-            dict.Clear();
+            elementy.Clear();
             for (int i = 0; i < lista.Count; i++)
             {
-                dict.Add(new Elementy(i + 1, lista[i]));
+                elementy.Add(new Elementy(i + 1, lista[i]));
             }
-            dataGridView1.DataSource = dict;
+            dataGridView1.DataSource = elementy;
         }
 
         private void PrintKartyKatalogoweKolekcja_Load(object sender, EventArgs e)

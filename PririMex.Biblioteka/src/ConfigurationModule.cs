@@ -8,27 +8,27 @@ namespace PririMex.Biblioteka {
     /// Moduł obsługi konfiguracji programu znajdującej się w pliku "b2k4.config"
     /// </summary>
     static class ConfigurationModule {
-        private static ExeConfigurationFileMap mf;
-        private static System.Configuration.Configuration c;
+        private static ExeConfigurationFileMap fileMap;
+        private static System.Configuration.Configuration config;
         public static bool Is64 = false;
 
 
         static ConfigurationModule() {
-            mf = new ExeConfigurationFileMap();
+            fileMap = new ExeConfigurationFileMap();
 #if !DEBUG 
             if(Is64) {
-                mf.ExeConfigFilename = GlobalISBNDB.GetLocalAppDataPath() + "\\b2k4.config";
+                fileMap.ExeConfigFilename = GlobalISBNDB.GetLocalAppDataPath() + "\\b2k4.config";
             } else {
                 CheckIfExistAndCopy();
-                mf.ExeConfigFilename = GlobalISBNDB.GetLocalAppDataPath() + "\\b2k4.config";
+                fileMap.ExeConfigFilename = GlobalISBNDB.GetLocalAppDataPath() + "\\b2k4.config";
             }
 #else
-			mf.ExeConfigFilename = "b2k4.config";
+			fileMap.ExeConfigFilename = "b2k4.config";
 #endif
-            c = ConfigurationManager.OpenMappedExeConfiguration(mf, ConfigurationUserLevel.None);
+            config = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
             if(GetValue(Keys.Guid) == null) SetValue(Keys.Guid, System.Guid.NewGuid().ToString());
-            if(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
-                SetValue(Keys.EmailPass, Crypt.Decrypt(c.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
+            if(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
+                SetValue(Keys.EmailPass, Crypt.Decrypt(config.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
             }
         }
 
@@ -59,39 +59,39 @@ namespace PririMex.Biblioteka {
 
 
         public static void SaveConfig() {
-            if(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
-                SetValue(Keys.EmailPass, Crypt.Encrypt(c.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
+            if(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
+                SetValue(Keys.EmailPass, Crypt.Encrypt(config.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
             }
             try {
                 // Full: under Mono a save with nothing changed since the last one writes an empty file.
-                c.Save(ConfigurationSaveMode.Full);
+                config.Save(ConfigurationSaveMode.Full);
             } catch(Exception) {
                 System.Windows.Forms.MessageBox.Show(
                     "Program zakończył swoje działanie.\r\n" +
                     "Niemniej, konfiguracja programu nie została zapisana, ponieważ inny program dokonał jej modyfikacji.", 
                     "Komunikat");
             }
-            if(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.c.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
-                SetValue(Keys.EmailPass, Crypt.Decrypt(c.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
+            if(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()] != null && !string.IsNullOrEmpty(ConfigurationModule.config.AppSettings.Settings[ConfigurationModule.Keys.EmailPass.ToString()].Value)) {
+                SetValue(Keys.EmailPass, Crypt.Decrypt(config.AppSettings.Settings[Keys.EmailPass.ToString()].Value, GetValue(Keys.Guid).Value));
             }
         }
 
 
         public static KeyValueConfigurationElement GetValue(string key) {
-            return c.AppSettings.Settings[key]; 
+            return config.AppSettings.Settings[key]; 
         }
 
         //względem string, w Enum jest to bardziej wydajne
         public static KeyValueConfigurationElement GetValue(Keys key) {
-            return c.AppSettings.Settings[key.ToString()];
+            return config.AppSettings.Settings[key.ToString()];
         }
 
         public static void SetValue(string key, string value) {
-            var element = c.AppSettings.Settings[key];
+            var element = config.AppSettings.Settings[key];
             if(element == null) {
-                c.AppSettings.Settings.Add(new KeyValueConfigurationElement(key, value));
+                config.AppSettings.Settings.Add(new KeyValueConfigurationElement(key, value));
             } else {
-                c.AppSettings.Settings[key].Value = value;
+                config.AppSettings.Settings[key].Value = value;
             }
         }
 

@@ -93,7 +93,7 @@ namespace Biblioteka.Tests
             }
             Assert.Equal("Tajne-hasło 7", ConfigurationModule.GetValue(ConfigurationModule.Keys.EmailPass).Value);
 
-            string plik = ((Configuration)typeof(ConfigurationModule).GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
+            string plik = ((Configuration)typeof(ConfigurationModule).GetField("config", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
             Dictionary<string, string> zapisane = XDocument.Load(plik).Descendants("appSettings").Elements("add")
                 .ToDictionary(a => (string)a.Attribute("key"), a => (string)a.Attribute("value"));
             Assert.Equal("localhost", zapisane["EmailSMTP"]);

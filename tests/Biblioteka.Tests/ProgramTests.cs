@@ -191,7 +191,7 @@ namespace Biblioteka.Tests
             ConfigurationModule.SetValue(ConfigurationModule.Keys.OkresWypozyczenia, "21");
             ConfigurationModule.SaveConfig();
             ConfigurationModule.SaveConfig();
-            string plik = ((System.Configuration.Configuration)typeof(ConfigurationModule).GetField("c", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
+            string plik = ((System.Configuration.Configuration)typeof(ConfigurationModule).GetField("config", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).FilePath;
             Assert.Contains("<add key=\"OkresWypozyczenia\" value=\"21\" />", System.IO.File.ReadAllText(plik));
         }
 

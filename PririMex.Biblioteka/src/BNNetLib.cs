@@ -315,29 +315,29 @@ namespace PririMex.Biblioteka
         public string ISBN;
         #endregion
         #region (Constructors)
-        public KsiazkaDesc(string a, string t, string w, string o, int? r, string isbn)
+        public KsiazkaDesc(string autor, string tytul, string wydawca, string opis, int? rokWydania, string isbn)
         {
-            if (a.Length > 200)
-                Autor = a.Substring(0, 200);
+            if (autor.Length > 200)
+                Autor = autor.Substring(0, 200);
             else
-                Autor = a;
+                Autor = autor;
 
-            if (t.Length > 250)
-                Tytul = t.Substring(0, 250);
+            if (tytul.Length > 250)
+                Tytul = tytul.Substring(0, 250);
             else
-                Tytul = t;
+                Tytul = tytul;
 
-            if (w.Length > 200)
-                Wydawca = w.Substring(0, 200);
+            if (wydawca.Length > 200)
+                Wydawca = wydawca.Substring(0, 200);
             else
-                Wydawca = w;
+                Wydawca = wydawca;
 
-            if (o.Length > 250)
-                Opis = o.Substring(0, 250);
+            if (opis.Length > 250)
+                Opis = opis.Substring(0, 250);
             else
-                Opis = o;
+                Opis = opis;
 
-            RokWydania = r;
+            RokWydania = rokWydania;
             ISBN = isbn;
         }
         #endregion

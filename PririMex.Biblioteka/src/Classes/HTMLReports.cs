@@ -119,32 +119,32 @@ namespace PririMex.Biblioteka.Classes {
                             <td>Lokalizacja</td>
                             <td>Wartość</td></tr>");
                      
-            var ps = skontrum.T_pozycje_skontrum.Select() as SkontrumDataSet.T_pozycje_skontrumRow[];
+            var pozycje = skontrum.T_pozycje_skontrum.Select() as SkontrumDataSet.T_pozycje_skontrumRow[];
             decimal wartoscTotal = 0;
-            foreach (var item in ps) {
-                var ksiazki = skontrum.T_ksiazki.FindByksiazka_id(item.ksiazka_id); //w skontrum nie ma wybieralnego widoku, dlatego ksiazki nalezaloby dowiazac silnie.. ale tego nie robie, zbieram reczenie
+            foreach (var item in pozycje) {
+                var ksiazka = skontrum.T_ksiazki.FindByksiazka_id(item.ksiazka_id); //w skontrum nie ma wybieralnego widoku, dlatego ksiazki nalezaloby dowiazac silnie.. ale tego nie robie, zbieram reczenie
                     decimal wartosc = -1;
                     //do 31.12.1994 wartosci byly sumowane w starych jednostkach
-                    if (!ksiazki.Isdata_wprowadzeniaNull()) {
-                        if (ksiazki.data_wprowadzenia.Date > ((new DateTime(1994, 12, 31)).Date)) {
-                            if (!ksiazki.IswartoscNull()) {
-                                wartosc = ksiazki.wartosc;
+                    if (!ksiazka.Isdata_wprowadzeniaNull()) {
+                        if (ksiazka.data_wprowadzenia.Date > ((new DateTime(1994, 12, 31)).Date)) {
+                            if (!ksiazka.IswartoscNull()) {
+                                wartosc = ksiazka.wartosc;
                                 wartoscTotal += wartosc;
                             }
-                        } else if (!ksiazki.IswartoscNull()) {
-                            wartosc = (ksiazki.wartosc / 10000);
+                        } else if (!ksiazka.IswartoscNull()) {
+                            wartosc = (ksiazka.wartosc / 10000);
                             wartoscTotal += wartosc;
                         }
                     }
                     
 
                 stringBuilder.AppendLine(string.Format(@"<tr><td>{0}</td><td>{1}</td><td>{2}</td><td>{3}</td><td>{4}</td><td>{5}</td><td>{6}</td><td>{7}</td><td>{8}</td><td>{9}</td></tr>",
-                    ksiazki.Isnr_inwentarzowyNull() ? "brak" : ksiazki.nr_inwentarzowy.ToString(),
-                    ksiazki.sygnatura,
-                    ksiazki.autor,
-                    ksiazki.tytul,
-                    ksiazki.IstomNull() ? "" : ksiazki.tom.ToString(),
-                    ksiazki.Isrok_wydaniaNull() ? "" : ksiazki.rok_wydania.ToString(),
+                    ksiazka.Isnr_inwentarzowyNull() ? "brak" : ksiazka.nr_inwentarzowy.ToString(),
+                    ksiazka.sygnatura,
+                    ksiazka.autor,
+                    ksiazka.tytul,
+                    ksiazka.IstomNull() ? "" : ksiazka.tom.ToString(),
+                    ksiazka.Isrok_wydaniaNull() ? "" : ksiazka.rok_wydania.ToString(),
                     GetStatusName(item.status),
                     item.Istyp_brakuNull() ? "" : GetTypBraku(item.typ_braku),
                     item.IslokalizacjaNull() ? "" : GetLokalizacja(item.lokalizacja),

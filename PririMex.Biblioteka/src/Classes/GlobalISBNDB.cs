@@ -31,25 +31,25 @@ namespace PririMex.Biblioteka.Classes
             if (string.IsNullOrEmpty(isbn)) return;
             #endregion
             #region Vars
-            string fileContent = null, bazaFile, tempStr = null;
+            string fileContent = null, bazaFolder, line = null;
             int i = 0;
             #endregion
             #region Load repository records info memory
             StringBuilder stb = new StringBuilder();
-            bazaFile = GetLocalAppDataPath();
+            bazaFolder = GetLocalAppDataPath();
             // OpenOrCreate creates an empty file on first use, so the read loop simply ends at
             // once.
-            using (FileStream fs = new FileStream( bazaFile + "\\failureBooksDB.xml", FileMode.OpenOrCreate))
+            using (FileStream fs = new FileStream( bazaFolder + "\\failureBooksDB.xml", FileMode.OpenOrCreate))
             {
                 using (StreamReader sr = new StreamReader(fs))
                 {
                     while (!sr.EndOfStream)
                     {
-                        tempStr = sr.ReadLine();
-                        stb.Append(tempStr + "\r\n");
+                        line = sr.ReadLine();
+                        stb.Append(line + "\r\n");
                         // A duplicate ISBN sets i to -1 and stops reading, so nothing is appended
                         // and the batch is not mailed.
-                        if (isbn == tempStr.Trim())
+                        if (isbn == line.Trim())
                         {
                             // Otherwise i ends up as the number of lines already in the file,
                             // before the new one is added.
@@ -63,7 +63,7 @@ namespace PririMex.Biblioteka.Classes
             }
             #endregion
             #region Write new data to file
-            using (FileStream fs = new FileStream( bazaFile + "\\failureBooksDB.xml", FileMode.Append))
+            using (FileStream fs = new FileStream( bazaFolder + "\\failureBooksDB.xml", FileMode.Append))
             {
                 if (i > -1)
                 {
@@ -88,7 +88,7 @@ namespace PririMex.Biblioteka.Classes
                     GMailSender.SendMail(Convert.ToBase64String(Encoding.UTF8.GetBytes(fileContent)), "ErrorDBUpload");
 
                     // Usunięcie pliku
-                    File.Delete(bazaFile + "\\failureBooksDB.xml");
+                    File.Delete(bazaFolder + "\\failureBooksDB.xml");
                 }
                 catch { }
             }
@@ -113,12 +113,12 @@ namespace PririMex.Biblioteka.Classes
             // named in the stored file.
             xml.XmlResolver = null;
             string fileContent = null;
-            string bazaFile;
+            string bazaFolder;
             #endregion
 
             #region Load repository records info memory
-            bazaFile = GetLocalAppDataPath();
-            using (FileStream fs = new FileStream(bazaFile + "\\booksDB.xml", FileMode.OpenOrCreate))
+            bazaFolder = GetLocalAppDataPath();
+            using (FileStream fs = new FileStream(bazaFolder + "\\booksDB.xml", FileMode.OpenOrCreate))
             {
                 using (StreamReader sr = new StreamReader(fs))
                 {
@@ -158,15 +158,15 @@ namespace PririMex.Biblioteka.Classes
                     GMailSender.SendMail(Convert.ToBase64String(Encoding.UTF8.GetBytes(xml.InnerXml)), "DBUpload");
 
                     // Wyczyszczenie pliku
-                    using (new FileStream(bazaFile + "\\booksDB.xml", FileMode.Create)) { };
+                    using (new FileStream(bazaFolder + "\\booksDB.xml", FileMode.Create)) { };
                 }
                 catch
                 {
-                    File.WriteAllText(bazaFile + "\\booksDB.xml", xml.InnerXml);
+                    File.WriteAllText(bazaFolder + "\\booksDB.xml", xml.InnerXml);
                 }
             }
             else
-                using (FileStream fs = new FileStream(bazaFile + "\\booksDB.xml", FileMode.Create))
+                using (FileStream fs = new FileStream(bazaFolder + "\\booksDB.xml", FileMode.Create))
                 {
                     using (StreamWriter sw = new StreamWriter(fs))
                     {

@@ -211,7 +211,7 @@ namespace PririMex.Biblioteka
                 // All volumes are loaded into a fresh data set. The returned set replaces it.
                 bDataSet = MainForm.businessComponent.PobierzWoluminy(bDataSet);
 
-                using (BDataSetTableAdapters.Exp_NastepnyNumerTableAdapter exp = new BDataSetTableAdapters.Exp_NastepnyNumerTableAdapter())
+                using (BDataSetTableAdapters.Exp_NastepnyNumerTableAdapter adapter = new BDataSetTableAdapters.Exp_NastepnyNumerTableAdapter())
                 {
                     foreach (DataRow row in bDataSet.T_ksiazki.Select())
                     {
@@ -223,7 +223,7 @@ namespace PririMex.Biblioteka
                         {
                             // The next number is read again for every row missing one. A value
                             // read once and reused would give each of those rows the same number.
-                            exp.Fill(bDataSet.Exp_NastepnyNumer);
+                            adapter.Fill(bDataSet.Exp_NastepnyNumer);
                             int nrLicz;
                             // A null NR is treated as "no numbers yet", so numbering starts at 1.
                             if (bDataSet.Exp_NastepnyNumer[0].IsNRNull())

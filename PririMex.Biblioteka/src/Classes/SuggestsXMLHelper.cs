@@ -64,8 +64,8 @@ namespace PririMex.Biblioteka.Classes {
                 var body = sug.SelectNodes("body");
 
                 if(title.Count == 1 && body.Count == 1) {   
-                    var co = new string[] { title[0].InnerXml.Trim(), body[0].InnerXml.Trim()}; //i wstaw je do tablicy nagłówek-treść 
-                    dict.Add(i, co);
+                    var pair = new string[] { title[0].InnerXml.Trim(), body[0].InnerXml.Trim()}; //i wstaw je do tablicy nagłówek-treść 
+                    dict.Add(i, pair);
                 }
             }
 

@@ -1347,7 +1347,7 @@ namespace BusinessLayer
 			// The returned set is the DataSet that owns dt, found through its DataSet property. If
 			// dt does not belong to a BDataSet, the result is null. The same rule applies to every
 			// overload below that takes a DataTable.
-			return ((BDataSet.V_ksiazki_do_zwrotuDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		public BDataSet WczytajKsiazkiDoZwrotuNieWycofaneDynamicznie(String autor, String tytul,
@@ -1372,7 +1372,7 @@ namespace BusinessLayer
 					sygnatura, typPublikacji, tematykaPublikacji);
 			}
 
-			return ((BDataSet.V_ksiazki_do_zwrotuDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		public BDataSet WczytajKsiazkiPrzetrzymaneNieWycofaneWgNrInw(int nrInwentarzowy)
@@ -1399,7 +1399,7 @@ namespace BusinessLayer
 				ta.FillByNrInwNieWycofana(dt, nrInwentarzowy);
 			}
 
-			return ((BDataSet.V_ksiazki_przetrzymaneDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		public BDataSet WczytajKsiazkiPrzetrzymaneNieWycofaneDynamicznie(String autor, String tytul,
@@ -1422,7 +1422,7 @@ namespace BusinessLayer
 					sygnatura, typPublikacji, tematykaPublikacji);
 			}
 
-			return ((BDataSet.V_ksiazki_przetrzymaneDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		/// <summary>
@@ -1476,13 +1476,13 @@ namespace BusinessLayer
 						// while dt still holds that row.
 						if (!dt[0].Isnr_inwentarzowyNull())
 						{
-							newNumer = (int) dt[0].nr_inwentarzowy;
+							newNumer = dt[0].nr_inwentarzowy;
 						}
 					}
 				}
 			}
 
-			return ((BDataSet.V_ksiazkiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		public BDataSet WczytajKsiazkiNieWycofaneDynamicznie(String autor, String tytul,
@@ -1505,7 +1505,7 @@ namespace BusinessLayer
 					sygnatura, typPublikacji, tematykaPublikacji);
 			}
 
-			return ((BDataSet.V_ksiazkiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 		#endregion
 
@@ -1534,7 +1534,7 @@ namespace BusinessLayer
 				ta.FillByWycofane(dt);
 			}
 
-			return ((BDataSet.V_ksiazkiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		/// <summary>
@@ -1561,7 +1561,7 @@ namespace BusinessLayer
 				ta.FillByWypozyczone(dt);
 			}
 
-			return ((BDataSet.V_ksiazkiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		/// <summary>
@@ -1588,7 +1588,7 @@ namespace BusinessLayer
 				ta.FillByPrzetrzymane(dt);
 			}
 
-			return ((BDataSet.V_ksiazkiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 		#endregion
 		#endregion
@@ -1627,7 +1627,7 @@ namespace BusinessLayer
 					numer, pesel, nrDokumentu);
 			}
 
-			return ((BDataSet.V_czytelnicy_z_wypozyczeniamiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 
 		/// <summary>
@@ -1660,7 +1660,7 @@ namespace BusinessLayer
 					numer, pesel, nrDokumentu);
 			}
 
-			return ((BDataSet.V_czytelnicy_z_zaleglosciamiDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 		#endregion
 
@@ -1708,7 +1708,7 @@ namespace BusinessLayer
 					numer, pesel, nrDokumentu, typCzytelnika, typCzytelnika);
 			}
 
-			return ((BDataSet.V_czytelnicyDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 		#endregion
 
@@ -1737,7 +1737,7 @@ namespace BusinessLayer
 				ta.FillByNieaktywni(dt);
 			}
 
-			return ((BDataSet.V_czytelnicyDataTable)dt).DataSet as BDataSet;
+			return dt.DataSet as BDataSet;
 		}
 		#endregion
 		#endregion

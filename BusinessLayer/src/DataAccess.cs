@@ -1044,7 +1044,7 @@ namespace BusinessLayer
 			else return 0;
 		}
 
-		public int UstalCalkowitaLiczbaKsiazekWycofanychn()
+		public int UstalCalkowitaLiczbaKsiazekWycofanych()
 		{
 			int? result;
 			using (QueriesTableAdapter qta = new QueriesTableAdapter())

@@ -19,7 +19,7 @@ namespace PririMex.Biblioteka
             int nrUbytku = bc.UstalMaksymalnyNumerUbytku();
 
             Dodaj("Liczba woluminów", bc.UstalCalkowitaLiczbaKsiazek().ToString());
-            Dodaj("Woluminy wycofane", bc.UstalCalkowitaLiczbaKsiazekWycofanychn().ToString());
+            Dodaj("Woluminy wycofane", bc.UstalCalkowitaLiczbaKsiazekWycofanych().ToString());
             Dodaj("Ostatni numer ubytku", nrUbytku < 0 ? "brak" : nrUbytku.ToString());
             // Wartości sprzed denominacji i po niej nie są sumowane.
             Dodaj("Wartość księgozbioru (wprowadzone do 1994 r.)", bc.UstalWartoscKsiegozbioruPrzed1994().ToString("N2"));

@@ -28,7 +28,7 @@ namespace PririMex.Biblioteka
                     bc.UstalAktualnaLiczbaZaleglosci(), bc.UstalLiczbaNieterminowychZwrotow() });
             Slupki(zgKsiegozbior, "Księgozbiór i czytelnicy",
                 new string[] { "Woluminy", "Wycofane", "Czytelnicy", "Nieaktywni" },
-                new double[] { bc.UstalCalkowitaLiczbaKsiazek(), bc.UstalCalkowitaLiczbaKsiazekWycofanychn(),
+                new double[] { bc.UstalCalkowitaLiczbaKsiazek(), bc.UstalCalkowitaLiczbaKsiazekWycofanych(),
                     bc.UstalCalkowitaLiczbaCzytelnikow(), bc.UstalLiczbaCzytelnikowNieaktywnych() });
         }
 

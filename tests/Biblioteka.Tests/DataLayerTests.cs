@@ -187,7 +187,7 @@ namespace Biblioteka.Tests
 
             Assert.Equal(8, da.GenerujNumerInwentarzowy());
             Assert.Equal(3, da.UstalCalkowitaLiczbaKsiazek());
-            Assert.Equal(1, da.UstalCalkowitaLiczbaKsiazekWycofanychn());
+            Assert.Equal(1, da.UstalCalkowitaLiczbaKsiazekWycofanych());
             Assert.Equal(2, da.UstalCalkowitaLiczbaCzytelnikow());
             Assert.Equal(1, da.UstalLiczbaCzytelnikowNieaktywnych());
             Assert.Equal(1, da.UstalAktualnaLiczbaWypozyczen());

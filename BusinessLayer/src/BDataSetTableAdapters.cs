@@ -212,7 +212,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
 
         public virtual int FillByNrCzytelnika(BDataSet.T_czytelnicyDataTable dataTable, string nr_czytelnika)
         {
-            return FillWhere(dataTable, "nr_czytelnika = ?", (object)nr_czytelnika);
+            return FillWhere(dataTable, "nr_czytelnika = ?", nr_czytelnika);
         }
     }
 
@@ -232,7 +232,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
 
         public virtual int FillBySygnatura(BDataSet.T_ksiazkiDataTable dataTable, string sygnatura)
         {
-            return FillWhere(dataTable, "sygnatura = ?", (object)sygnatura);
+            return FillWhere(dataTable, "sygnatura = ?", sygnatura);
         }
     }
 
@@ -269,7 +269,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
 
         public virtual int FillBy(BDataSet.T_usersDataTable dataTable, string ulogin)
         {
-            return FillWhere(dataTable, "ulogin = ?", (object)ulogin);
+            return FillWhere(dataTable, "ulogin = ?", ulogin);
         }
     }
 
@@ -284,7 +284,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
 
         public virtual int FillBySymbol(BDataSet.T_ukdDataTable dataTable, string ukd_symbol)
         {
-            return FillWhere(dataTable, "ukd_symbol = ?", (object)ukd_symbol);
+            return FillWhere(dataTable, "ukd_symbol = ?", ukd_symbol);
         }
     }
 
@@ -360,7 +360,7 @@ namespace PririMex.Biblioteka.BDataSetTableAdapters
 
         public virtual int FillBySygnaturaNieWycofana(BDataSet.V_ksiazkiDataTable dataTable, string sygnatura)
         {
-            return FillWith(dataTable, Sql + " WHERE k.sygnatura = ? AND " + NieWycofana, (object)sygnatura);
+            return FillWith(dataTable, Sql + " WHERE k.sygnatura = ? AND " + NieWycofana, sygnatura);
         }
 
         public virtual int DynamicFill(BDataSet.V_ksiazkiDataTable dataTable, string autor, string tytul, string kluczowe,

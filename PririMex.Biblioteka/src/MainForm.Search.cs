@@ -18,10 +18,10 @@ namespace PririMex.Biblioteka
     {
         private void buttonSzukajKsiazki_Click(object sender, EventArgs e)
         {
-            string autor, tytul, slow_kl, nr_inw, slow_kl_bez;
-            int? data_wycofania;
+            string autor, tytul, slow_kl, sygnatura, slow_kl_bez;
+            int? nr_inw;
 
-            data_wycofania = null;
+            nr_inw = null;
             int rodzaj_publ_id = -1;
             int tematyka_id = -1;
 
@@ -30,9 +30,8 @@ namespace PririMex.Biblioteka
                 try
                 {
                     // A non-numeric inventory number is silently ignored and the search falls back
-                    // to the criteria fields below; despite its name, this variable holds the
-                    // inventory number.
-                    data_wycofania = int.Parse(TB_NrInw.Text);
+                    // to the criteria fields below.
+                    nr_inw = int.Parse(TB_NrInw.Text);
                 }
                 catch (Exception) { }
             }
@@ -69,9 +68,9 @@ namespace PririMex.Biblioteka
             }
 
             if (string.IsNullOrEmpty(MTB_Sygnatura.Text))
-                nr_inw = null;
+                sygnatura = null;
             else
-                nr_inw = MTB_Sygnatura.Text;
+                sygnatura = MTB_Sygnatura.Text;
 
 
 
@@ -98,36 +97,36 @@ namespace PririMex.Biblioteka
 
                 // When the inventory number parses, it takes priority and all text and combo
                 // criteria are ignored.
-                if (data_wycofania != null)
+                if (nr_inw != null)
                 {
                     // Szukanie po nr_inw
 
-                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneWgNrInw(bDataSet.V_ksiazki_do_zwrotu, (int)data_wycofania);
+                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneWgNrInw(bDataSet.V_ksiazki_do_zwrotu, (int)nr_inw);
                     // The loaned and overdue tables are loaded before the main list because
                     // binding the main list triggers DataBindingComplete. That handler colours
                     // rows by looking them up in these two tables, so they must already hold fresh
                     // data.
-                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneWgNrInw(bDataSet.V_ksiazki_przetrzymane, (int)data_wycofania);
+                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneWgNrInw(bDataSet.V_ksiazki_przetrzymane, (int)nr_inw);
 
-                    int? nr_rekordu;
-                    nr_rekordu = null;
+                    int? nowy_nr_inw;
+                    nowy_nr_inw = null;
 
-                    // The record number returned through the out parameter replaces the parsed
-                    // number when present, but nothing after this point reads the variable.
-                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneWgNrInw(bDataSet.V_ksiazki, (int)data_wycofania, out nr_rekordu);
+                    // The new inventory number returned through the out parameter replaces the
+                    // parsed number when present, but nothing after this point reads the variable.
+                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneWgNrInw(bDataSet.V_ksiazki, (int)nr_inw, out nowy_nr_inw);
 
-                    if (nr_rekordu != null)
+                    if (nowy_nr_inw != null)
                     {
-                        data_wycofania = nr_rekordu;
+                        nr_inw = nowy_nr_inw;
                     }
                 }
                 else
                 {
                     // The same order applies as in the inventory branch: the status tables first,
                     // then the list that the grid is bound to.
-                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneDynamicznie(bDataSet.V_ksiazki_do_zwrotu, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
-                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneDynamicznie(bDataSet.V_ksiazki_przetrzymane, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
-                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneDynamicznie(bDataSet.V_ksiazki, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneDynamicznie(bDataSet.V_ksiazki_do_zwrotu, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneDynamicznie(bDataSet.V_ksiazki_przetrzymane, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneDynamicznie(bDataSet.V_ksiazki, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
                 }
 
                 if (bDataSet.V_ksiazki.Count == 0)

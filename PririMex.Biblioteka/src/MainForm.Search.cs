@@ -153,8 +153,6 @@ namespace PririMex.Biblioteka
             if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
             if (dataGridView1.Rows.Count == 0) return;
 
-            BDataSet zestaw_pomoc = new BDataSet();
-
             DataGridViewCellStyle style_not_found = new DataGridViewCellStyle();
             style_not_found.BackColor = Color.Honeydew;
 
@@ -170,13 +168,13 @@ namespace PririMex.Biblioteka
 
                 // Overdue is checked before on-loan because an overdue volume is presumably also
                 // listed as on loan. With the checks swapped, it would get grey instead of red.
-                if ((BDataSet.V_ksiazki_przetrzymaneRow)bDataSet.V_ksiazki_przetrzymane.FindByksiazka_id(k_row.ksiazka_id) != null)
+                if (bDataSet.V_ksiazki_przetrzymane.FindByksiazka_id(k_row.ksiazka_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_przetrzymane;
 
                 }
-                else if ((BDataSet.V_ksiazki_do_zwrotuRow)bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(k_row.ksiazka_id) != null)
+                else if (bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(k_row.ksiazka_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_pozyczony;
@@ -234,7 +232,7 @@ namespace PririMex.Biblioteka
                 // Lend is allowed only when the volume is not in the on-loan table. Return and
                 // extend are allowed only when it is. An overdue volume is assumed to appear in
                 // the on-loan table as well.
-                if ((BDataSet.V_ksiazki_do_zwrotuRow)bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(selected.ksiazka_id) == null)
+                if (bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(selected.ksiazka_id) == null)
                 {
                     buttonWypozycz.Enabled = true;
                     buttonZwroc.Enabled = false;
@@ -319,7 +317,6 @@ namespace PririMex.Biblioteka
         {
             if (dataGridView1.SelectedRows.Count == 1)
             {
-                BDataSet zestaw_pomoc = new BDataSet();
                 BDataSet.V_ksiazkiRow selected = (((dataGridView1.SelectedRows[0].DataBoundItem as DataRowView).Row as BDataSet.V_ksiazkiRow));
 
                 // Lend, return and extend all require an inventory number, because the loan tabs
@@ -640,10 +637,9 @@ namespace PririMex.Biblioteka
 
             if (dataGridView2.SelectedRows.Count == 1)
             {
-                BDataSet zestaw_pomoc = new BDataSet();
                 BDataSet.V_czytelnicyRow selected = (((dataGridView2.SelectedRows[0].DataBoundItem as DataRowView).Row as BDataSet.V_czytelnicyRow));
 
-                if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(selected.czytelnik_id) != null)
+                if (bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(selected.czytelnik_id) != null)
                 {
                     buttonWypozyczenia.Enabled = true;
                     foreach (DataGridViewCell cell in dataGridView2.SelectedRows[0].Cells)
@@ -686,8 +682,6 @@ namespace PririMex.Biblioteka
             if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
             if (dataGridView2.Rows.Count == 0) return;
 
-            BDataSet zestaw_pomoc = new BDataSet();
-
             DataGridViewCellStyle style_not_found = new DataGridViewCellStyle();
             style_not_found.BackColor = Color.Honeydew;
 
@@ -703,12 +697,12 @@ namespace PririMex.Biblioteka
 
                 // Readers with arrears are checked first, as in the books grid: every reader with
                 // an overdue loan also has a current one. Other readers with current loans get grey.
-                if ((BDataSet.V_czytelnicy_z_zaleglosciamiRow)bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                if (bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_bezterminowo;
                 }
-                else if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                else if (bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_pozyczony;

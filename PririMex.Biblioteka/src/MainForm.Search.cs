@@ -384,7 +384,7 @@ namespace PririMex.Biblioteka
 
         private void findKsiazka_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
                 buttonSzukajKsiazki_Click(this, new EventArgs());
         }
 
@@ -599,14 +599,14 @@ namespace PririMex.Biblioteka
             // The popup appears after the mouse rests for 2000 ms. Tick stops the timer so it
             // shows only once per start.
             popupTimer.Interval = 2000;
-            popupTimer.Tick += new EventHandler(t_Tick);
+            popupTimer.Tick += new EventHandler(popupTimer_Tick);
         }
 
         private void dataGridView2_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
 
-        private void t_Tick(object sender, EventArgs e)
+        private void popupTimer_Tick(object sender, EventArgs e)
         {
             (sender as System.Windows.Forms.Timer).Stop();
             // An empty rect means no cell is to be shown, so no popup opens.

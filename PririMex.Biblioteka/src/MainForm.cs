@@ -227,10 +227,10 @@ namespace PririMex.Biblioteka
                     // bool; otherwise the current state is left unchanged.
                     if (ConfigurationModule.GetValue(ConfigurationModule.Keys.WsparcieDlaBibliotekiSzkolnej) != null)
                     {
-                        bool b;
-                        if (bool.TryParse(ConfigurationModule.GetValue(ConfigurationModule.Keys.WsparcieDlaBibliotekiSzkolnej).Value, out b))
+                        bool wsparcie;
+                        if (bool.TryParse(ConfigurationModule.GetValue(ConfigurationModule.Keys.WsparcieDlaBibliotekiSzkolnej).Value, out wsparcie))
                         {
-                            uForm_SetWsparcieDlaBibliotekiSzkolnej(b);
+                            uForm_SetWsparcieDlaBibliotekiSzkolnej(wsparcie);
                         }
                     }
                     

@@ -688,8 +688,8 @@ namespace PririMex.Biblioteka
             DataGridViewCellStyle style_pozyczony = new DataGridViewCellStyle();
             style_pozyczony.BackColor = Color.LightGray;
 
-            DataGridViewCellStyle style_bezterminowo = new DataGridViewCellStyle();
-            style_bezterminowo.BackColor = Color.IndianRed;
+            DataGridViewCellStyle style_zaleglosci = new DataGridViewCellStyle();
+            style_zaleglosci.BackColor = Color.IndianRed;
 
             foreach (DataGridViewRow row in dataGridView2.Rows)
             {
@@ -700,7 +700,7 @@ namespace PririMex.Biblioteka
                 if (bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
-                        cell.Style = style_bezterminowo;
+                        cell.Style = style_zaleglosci;
                 }
                 else if (bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {

@@ -18,10 +18,10 @@ namespace PririMex.Biblioteka
     {
         private void buttonSzukajKsiazki_Click(object sender, EventArgs e)
         {
-            string autor, tytul, slow_kl, nr_inw, slow_kl_bez;
-            int? data_wycofania;
+            string autor, tytul, slow_kl, sygnatura, slow_kl_bez;
+            int? nr_inw;
 
-            data_wycofania = null;
+            nr_inw = null;
             int rodzaj_publ_id = -1;
             int tematyka_id = -1;
 
@@ -30,9 +30,8 @@ namespace PririMex.Biblioteka
                 try
                 {
                     // A non-numeric inventory number is silently ignored and the search falls back
-                    // to the criteria fields below; despite its name, this variable holds the
-                    // inventory number.
-                    data_wycofania = int.Parse(TB_NrInw.Text);
+                    // to the criteria fields below.
+                    nr_inw = int.Parse(TB_NrInw.Text);
                 }
                 catch (Exception) { }
             }
@@ -69,9 +68,9 @@ namespace PririMex.Biblioteka
             }
 
             if (string.IsNullOrEmpty(MTB_Sygnatura.Text))
-                nr_inw = null;
+                sygnatura = null;
             else
-                nr_inw = MTB_Sygnatura.Text;
+                sygnatura = MTB_Sygnatura.Text;
 
 
 
@@ -98,36 +97,36 @@ namespace PririMex.Biblioteka
 
                 // When the inventory number parses, it takes priority and all text and combo
                 // criteria are ignored.
-                if (data_wycofania != null)
+                if (nr_inw != null)
                 {
                     // Szukanie po nr_inw
 
-                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneWgNrInw(bDataSet.V_ksiazki_do_zwrotu, (int)data_wycofania);
+                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneWgNrInw(bDataSet.V_ksiazki_do_zwrotu, (int)nr_inw);
                     // The loaned and overdue tables are loaded before the main list because
                     // binding the main list triggers DataBindingComplete. That handler colours
                     // rows by looking them up in these two tables, so they must already hold fresh
                     // data.
-                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneWgNrInw(bDataSet.V_ksiazki_przetrzymane, (int)data_wycofania);
+                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneWgNrInw(bDataSet.V_ksiazki_przetrzymane, (int)nr_inw);
 
-                    int? nr_rekordu;
-                    nr_rekordu = null;
+                    int? nowy_nr_inw;
+                    nowy_nr_inw = null;
 
-                    // The record number returned through the out parameter replaces the parsed
-                    // number when present, but nothing after this point reads the variable.
-                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneWgNrInw(bDataSet.V_ksiazki, (int)data_wycofania, out nr_rekordu);
+                    // The new inventory number returned through the out parameter replaces the
+                    // parsed number when present, but nothing after this point reads the variable.
+                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneWgNrInw(bDataSet.V_ksiazki, (int)nr_inw, out nowy_nr_inw);
 
-                    if (nr_rekordu != null)
+                    if (nowy_nr_inw != null)
                     {
-                        data_wycofania = nr_rekordu;
+                        nr_inw = nowy_nr_inw;
                     }
                 }
                 else
                 {
                     // The same order applies as in the inventory branch: the status tables first,
                     // then the list that the grid is bound to.
-                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneDynamicznie(bDataSet.V_ksiazki_do_zwrotu, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
-                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneDynamicznie(bDataSet.V_ksiazki_przetrzymane, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
-                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneDynamicznie(bDataSet.V_ksiazki, autor, tytul, slow_kl, slow_kl_bez, nr_inw, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiDoZwrotuNieWycofaneDynamicznie(bDataSet.V_ksiazki_do_zwrotu, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiPrzetrzymaneNieWycofaneDynamicznie(bDataSet.V_ksiazki_przetrzymane, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
+                    bDataSet = businessComponent.WczytajKsiazkiNieWycofaneDynamicznie(bDataSet.V_ksiazki, autor, tytul, slow_kl, slow_kl_bez, sygnatura, rodzaj_publ_id, tematyka_id);
                 }
 
                 if (bDataSet.V_ksiazki.Count == 0)
@@ -154,8 +153,6 @@ namespace PririMex.Biblioteka
             if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
             if (dataGridView1.Rows.Count == 0) return;
 
-            BDataSet zestaw_pomoc = new BDataSet();
-
             DataGridViewCellStyle style_not_found = new DataGridViewCellStyle();
             style_not_found.BackColor = Color.Honeydew;
 
@@ -171,13 +168,13 @@ namespace PririMex.Biblioteka
 
                 // Overdue is checked before on-loan because an overdue volume is presumably also
                 // listed as on loan. With the checks swapped, it would get grey instead of red.
-                if ((BDataSet.V_ksiazki_przetrzymaneRow)bDataSet.V_ksiazki_przetrzymane.FindByksiazka_id(k_row.ksiazka_id) != null)
+                if (bDataSet.V_ksiazki_przetrzymane.FindByksiazka_id(k_row.ksiazka_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_przetrzymane;
 
                 }
-                else if ((BDataSet.V_ksiazki_do_zwrotuRow)bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(k_row.ksiazka_id) != null)
+                else if (bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(k_row.ksiazka_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_pozyczony;
@@ -235,7 +232,7 @@ namespace PririMex.Biblioteka
                 // Lend is allowed only when the volume is not in the on-loan table. Return and
                 // extend are allowed only when it is. An overdue volume is assumed to appear in
                 // the on-loan table as well.
-                if ((BDataSet.V_ksiazki_do_zwrotuRow)bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(selected.ksiazka_id) == null)
+                if (bDataSet.V_ksiazki_do_zwrotu.FindByksiazka_id(selected.ksiazka_id) == null)
                 {
                     buttonWypozycz.Enabled = true;
                     buttonZwroc.Enabled = false;
@@ -320,7 +317,6 @@ namespace PririMex.Biblioteka
         {
             if (dataGridView1.SelectedRows.Count == 1)
             {
-                BDataSet zestaw_pomoc = new BDataSet();
                 BDataSet.V_ksiazkiRow selected = (((dataGridView1.SelectedRows[0].DataBoundItem as DataRowView).Row as BDataSet.V_ksiazkiRow));
 
                 // Lend, return and extend all require an inventory number, because the loan tabs
@@ -388,7 +384,7 @@ namespace PririMex.Biblioteka
 
         private void findKsiazka_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
                 buttonSzukajKsiazki_Click(this, new EventArgs());
         }
 
@@ -603,14 +599,14 @@ namespace PririMex.Biblioteka
             // The popup appears after the mouse rests for 2000 ms. Tick stops the timer so it
             // shows only once per start.
             popupTimer.Interval = 2000;
-            popupTimer.Tick += new EventHandler(t_Tick);
+            popupTimer.Tick += new EventHandler(popupTimer_Tick);
         }
 
         private void dataGridView2_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
 
-        private void t_Tick(object sender, EventArgs e)
+        private void popupTimer_Tick(object sender, EventArgs e)
         {
             (sender as System.Windows.Forms.Timer).Stop();
             // An empty rect means no cell is to be shown, so no popup opens.
@@ -641,10 +637,9 @@ namespace PririMex.Biblioteka
 
             if (dataGridView2.SelectedRows.Count == 1)
             {
-                BDataSet zestaw_pomoc = new BDataSet();
                 BDataSet.V_czytelnicyRow selected = (((dataGridView2.SelectedRows[0].DataBoundItem as DataRowView).Row as BDataSet.V_czytelnicyRow));
 
-                if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(selected.czytelnik_id) != null)
+                if (bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(selected.czytelnik_id) != null)
                 {
                     buttonWypozyczenia.Enabled = true;
                     foreach (DataGridViewCell cell in dataGridView2.SelectedRows[0].Cells)
@@ -687,16 +682,14 @@ namespace PririMex.Biblioteka
             if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
             if (dataGridView2.Rows.Count == 0) return;
 
-            BDataSet zestaw_pomoc = new BDataSet();
-
             DataGridViewCellStyle style_not_found = new DataGridViewCellStyle();
             style_not_found.BackColor = Color.Honeydew;
 
             DataGridViewCellStyle style_pozyczony = new DataGridViewCellStyle();
             style_pozyczony.BackColor = Color.LightGray;
 
-            DataGridViewCellStyle style_bezterminowo = new DataGridViewCellStyle();
-            style_bezterminowo.BackColor = Color.IndianRed;
+            DataGridViewCellStyle style_zaleglosci = new DataGridViewCellStyle();
+            style_zaleglosci.BackColor = Color.IndianRed;
 
             foreach (DataGridViewRow row in dataGridView2.Rows)
             {
@@ -704,12 +697,12 @@ namespace PririMex.Biblioteka
 
                 // Readers with arrears are checked first, as in the books grid: every reader with
                 // an overdue loan also has a current one. Other readers with current loans get grey.
-                if ((BDataSet.V_czytelnicy_z_zaleglosciamiRow)bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                if (bDataSet.V_czytelnicy_z_zaleglosciami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
-                        cell.Style = style_bezterminowo;
+                        cell.Style = style_zaleglosci;
                 }
-                else if ((BDataSet.V_czytelnicy_z_wypozyczeniamiRow)bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
+                else if (bDataSet.V_czytelnicy_z_wypozyczeniami.FindByczytelnik_id(c_row.czytelnik_id) != null)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                         cell.Style = style_pozyczony;

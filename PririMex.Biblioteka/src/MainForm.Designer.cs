@@ -59,7 +59,7 @@ namespace PririMex.Biblioteka
             this.adresEmailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.użytkownicyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pomocToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ąWersjęToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sprawdźNowąWersjęToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datkiDotacjeWsparcieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CMS_Ksiazki = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.generujRaportHTMLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -364,13 +364,13 @@ namespace PririMex.Biblioteka
             // pomocToolStripMenuItem
             // 
             this.pomocToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ąWersjęToolStripMenuItem,
+            this.sprawdźNowąWersjęToolStripMenuItem,
             this.datkiDotacjeWsparcieToolStripMenuItem});
             this.pomocToolStripMenuItem.Name = "pomocToolStripMenuItem";
             this.pomocToolStripMenuItem.Text = "Pomo&c";
-            this.ąWersjęToolStripMenuItem.Name = "ąWersjęToolStripMenuItem";
-            this.ąWersjęToolStripMenuItem.Text = "Sprawdź nową wersję";
-            this.ąWersjęToolStripMenuItem.Click += new System.EventHandler(this.ąWersjęToolStripMenuItem_Click);
+            this.sprawdźNowąWersjęToolStripMenuItem.Name = "sprawdźNowąWersjęToolStripMenuItem";
+            this.sprawdźNowąWersjęToolStripMenuItem.Text = "Sprawdź nową wersję";
+            this.sprawdźNowąWersjęToolStripMenuItem.Click += new System.EventHandler(this.sprawdźNowąWersjęToolStripMenuItem_Click);
             this.datkiDotacjeWsparcieToolStripMenuItem.Name = "datkiDotacjeWsparcieToolStripMenuItem";
             this.datkiDotacjeWsparcieToolStripMenuItem.Text = "Datki, dotacje, wsparcie";
             this.datkiDotacjeWsparcieToolStripMenuItem.Click += new System.EventHandler(this.datkiDotacjeWsparcieToolStripMenuItem_Click);

@@ -199,7 +199,7 @@ namespace PririMex.Biblioteka
             form.ShowDialog();
         }
 
-        private void ąWersjęToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sprawdźNowąWersjęToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Classes.NewUpdateModule.Update(false, this);
         }

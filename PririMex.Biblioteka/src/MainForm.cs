@@ -83,7 +83,7 @@ namespace PririMex.Biblioteka
         private System.Windows.Forms.ToolStripMenuItem pomocToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datkiDotacjeWsparcieToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zgłośćProblemSugestięToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ąWersjęToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sprawdźNowąWersjęToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stronaInternetowaProgramuToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem oProgramieToolStripMenuItem1;

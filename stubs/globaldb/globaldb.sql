@@ -1,5 +1,5 @@
 -- Stand-in for globalDB.sqldb, the publication database read by GlobalDB.GlobalDBSearch.FindKsiazka
--- (part 002): a few made-up records, written encrypted with the password of its connection string:
+-- (project GlobalDB): a few made-up records, written encrypted with the password of its connection string:
 --   mkdir -p /usr/share/Bibliotekarz.NET && rm -f /usr/share/Bibliotekarz.NET/globalDB.sqldb &&
 --   sqlcipher /usr/share/Bibliotekarz.NET/globalDB.sqldb < stubs/globaldb/globaldb.sql
 PRAGMA key = 'YOUR_DB_PASSWORD';

@@ -18,7 +18,7 @@ namespace Biblioteka.Tests
     /// </summary>
     public class AktualizacjaTests : IDisposable
     {
-        static readonly Assembly Program003 = typeof(MainForm).Assembly;
+        static readonly Assembly BibliotekaAssembly = typeof(MainForm).Assembly;
         const string Serwer = "http://updates.example/biblio";
         const string Aplikacja = "BibliotekarzNet";
 
@@ -85,7 +85,7 @@ namespace Biblioteka.Tests
         [Fact]
         public void IsNewVersion_NewerGivesItsNumber_EqualOrMalformedGivesNull()
         {
-            string wersja = Program003.GetName().Version.ToString();
+            string wersja = BibliotekaAssembly.GetName().Version.ToString();
             Assert.Equal("1.0.0.0", wersja);
 
             Wersja("1.0.0.1;BibliotekarzNet");
@@ -145,7 +145,7 @@ namespace Biblioteka.Tests
             File.WriteAllText(Path.Combine(katalog, "Update3.txt"), tresc);
         }
 
-        static Type NewUpdateModule { get { return Program003.GetType("PririMex.Biblioteka.Classes.NewUpdateModule"); } }
+        static Type NewUpdateModule { get { return BibliotekaAssembly.GetType("PririMex.Biblioteka.Classes.NewUpdateModule"); } }
 
         static string IsNewVersion(string wersja)
         {
@@ -192,13 +192,13 @@ namespace Biblioteka.Tests
 
         static string Config(string klucz)
         {
-            MethodInfo get = Program003.GetType("PririMex.Biblioteka.ConfigurationModule").GetMethod("GetValue", new[] { typeof(string) });
+            MethodInfo get = BibliotekaAssembly.GetType("PririMex.Biblioteka.ConfigurationModule").GetMethod("GetValue", new[] { typeof(string) });
             return ((System.Configuration.KeyValueConfigurationElement)get.Invoke(null, new object[] { klucz })).Value;
         }
 
         static void UstawConfig(string klucz, string wartosc)
         {
-            Program003.GetType("PririMex.Biblioteka.ConfigurationModule").GetMethod("SetValue", new[] { typeof(string), typeof(string) })
+            BibliotekaAssembly.GetType("PririMex.Biblioteka.ConfigurationModule").GetMethod("SetValue", new[] { typeof(string), typeof(string) })
                 .Invoke(null, new object[] { klucz, wartosc });
         }
 

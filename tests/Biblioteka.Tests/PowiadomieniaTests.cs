@@ -46,7 +46,7 @@ namespace Biblioteka.Tests
             ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailSMTP, "localhost");
             ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailLogin, "biblioteka");
             ConfigurationModule.SetValue(ConfigurationModule.Keys.EmailPass, "tajne");
-            // Shipped next to the exe by 003's build; missing, the control would stop on a message box.
+            // Shipped next to the exe by the program's build; missing, the control would stop on a message box.
             Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, UCPowiadomienia.Szablon)));
 
             string poczta = Path.Combine(Path.GetTempPath(), "powiadomienia-" + Guid.NewGuid().ToString("N"));

@@ -45,7 +45,8 @@ namespace PririMex.Biblioteka
             }
             bindingSource1.DataSource = dataSet;
             bindingSource1.DataMember = _tableName;
-            bindingSource1.Sort = "pozycja";
+            // Wpisy przychodzą z bazy w kolejności pozycji; widok nie jest sortowany, bo zmiana pozycji
+            // w siatce przesuwałaby edytowany wiersz.
         }
 
         /// <summary>

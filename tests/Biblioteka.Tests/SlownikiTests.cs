@@ -83,6 +83,36 @@ namespace Biblioteka.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void PositionTypedInTheGrid_OnlyThatEntryMoves(bool enter)
+        {
+            using (SlownikForm f = new SlownikForm("T_tematyki"))
+            {
+                foreach (string opis in new[] { "Poezja", "Biografia", "Przyroda" })
+                    f.Dodaj(opis);
+                Assert.Null(f.Zapisz());
+            }
+
+            using (SlownikForm f = new SlownikForm("T_tematyki"))
+            {
+                f.Show();
+                DataGridView grid = (DataGridView)f.Controls.Find("dataGridView1", true)[0];
+                int poezja = ((DataView)((BindingSource)grid.DataSource).List).Cast<DataRowView>().ToList().FindIndex(v => (string)v["opis"] == "Poezja");
+                grid.CurrentCell = grid.Rows[poezja].Cells["pozycjaColumn"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "9";
+                if (enter)                                       // Enter in the grid commits the edit and moves on
+                    typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Enter });
+                ((Button)f.Controls.Find("B_Zapisz", true)[0]).PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+
+            Assert.Equal(new[] { "Biografia 3", "Nie określono 1", "Poezja 9", "Przyroda 4" },
+                da.PobierzTematyki().T_tematyki.Select(r => r.opis + " " + r["pozycja"]).OrderBy(s => s));
+        }
+
         [Fact]
         public void DeletedEntry_LeavesTheSearchList()
         {

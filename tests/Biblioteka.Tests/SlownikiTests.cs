@@ -99,8 +99,7 @@ namespace Biblioteka.Tests
             {
                 f.Show();
                 DataGridView grid = (DataGridView)f.Controls.Find("dataGridView1", true)[0];
-                int poezja = ((DataView)((BindingSource)grid.DataSource).List).Cast<DataRowView>().ToList().FindIndex(v => (string)v["opis"] == "Poezja");
-                grid.CurrentCell = grid.Rows[poezja].Cells["pozycjaColumn"];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["opisColumn"].Value == "Poezja").Cells["pozycjaColumn"];
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = "9";
                 if (enter)                                       // Enter in the grid commits the edit and moves on
